@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class Menulogic : MonoBehaviour {
+	
+ 
+	private string money;
+
+	void Awake() {
+	}
+	
+	void Start() {
+	}
+	
+	void Update() {
+	}
+	
+}

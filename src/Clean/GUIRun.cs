@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class GUIRun : MonoBehaviour
+{
+    public GUIRun()
+    {
+
+    }
+
+    public void Startrace()
+    {
+        Global.Racerival = (GameObject)Resources.Load("Prefabs/Rivalrace/club1/Maz2");
+        Global.Gametype = 1;
+        Application.LoadLevel("Clean");
+    }
+}
