@@ -4,7 +4,7 @@ public class Nguitoggler : MonoBehaviour
 {
 	public GameObject TRASH;
 	public GameObject rimdb;
-	DBRims rimz;
+	Rimdatabase rimz;
 	public GameObject cam;
 	public GameObject Home;
 	public GameObject Track;
@@ -87,11 +87,10 @@ public class Nguitoggler : MonoBehaviour
 	public GameObject plymouthcars;
 
 	void Start () {
-		rimz = rimdb.GetComponent<DBRims> ();
+		rimz = rimdb.GetComponent<Rimdatabase> ();
 		}
 	void Cloaseall () {
-		rimz.rimsvalue = Global.ridecarrimz;
-		rimz.Recalculaterims ();
+		rimz.Calcrim ();
 		Cartemp.shopcolor = false;
 		Cartemp.shopcolordeactive = true;
 		Cartemp.shoprim = false;
