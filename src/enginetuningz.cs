@@ -29,8 +29,8 @@ dodge = "ddf";
 public void basis()
 {
 pressure.text = "" + Mathf.RoundToInt(Global.bar * 14.503774f);
-AF.value = 0.5f + Global.AFbonus/2;
-Redline.value = 0.5f + Global.rpmtuning/2000;
+AF.value = 0.5f + Global.AFbonus/4;
+Redline.value = 0.5f + Global.rpmtuning/4000f;
 calculate();
 }
 

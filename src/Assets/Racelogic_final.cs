@@ -427,7 +427,7 @@ public class Racelogic : MonoBehaviour {
 			rivaltime.text = rivalformattedtime;
 			playerstat.text = Playerwinornot;
 			rivalstat.text = Rivalwinornot;
-			playercar.text = Global.ridecarname;
+			playercar.text = Global.bodyfakename;
 			rivalcar.text = Global.chosedrivacar;
             
             

@@ -92,17 +92,17 @@ public class Finishmenu : MonoBehaviour
         {
             this.can = true;
         }
-        if ((Global.playerbetween >= 0.5f) & (Global.playerbetween < 1f))
+        if ((-Global.playerbetween >= 0.5f) & (-Global.playerbetween < 1f))
         {
             this.winz = "Clean Win \n";
             this.wintypemult = 1.5f;
         }
-        if (Global.playerbetween > 1f)
+        if (-Global.playerbetween > 1f)
         {
             this.winz = "Perfect Win \n";
             this.wintypemult = 2f;
         }
-        if (Global.playerbetween < 0.5f)
+        if (-Global.playerbetween < 0.5f)
         {
             this.winz = " \n";
             this.wintypemult = 1f; 
@@ -188,7 +188,7 @@ public class Finishmenu : MonoBehaviour
         Global.driverexp = this.score + Global.driverexp;
         this.stats1screen.text = string.Concat(new object[] { "Reaction time: ", Math.Round((double)Global.reaction, 3), "\nPerfect shift:  x", Global.perfectshift, "\nGood shift:  x", Global.goodshift, "\n", this.winz, this.record, "\n", this.speedrec, "  \n \n Overall:", this.score });
         this.playerstats.text = (string.Empty + Global.bodyfakename + "\n" + Global.eventtypez + ": " + Global.playfintime + "\nFinish speed:" + Global.playfinspeed + " kmh");
-        this.rivalstats.text = (string.Empty + Global.bodyfakename + "\n" + Global.eventtypez + ": " + Global.rivfintime + "\nFinish speed:" + Global.riffinspeed + " kmh");
+        this.rivalstats.text = (string.Empty + Global.chosedrivacar + "\n" + Global.eventtypez + ": " + Global.rivfintime + "\nFinish speed:" + Global.riffinspeed + " kmh");
     }
   
     private void Update()

@@ -248,7 +248,7 @@ public class geartune : MonoBehaviour {
 	}
 	
 	public void allgminus() {
-		if (allg <= 6) {
+		if (allg > 3) {
 			allg=allg-1;
 			updateallgear=true;
 			updateprice();
@@ -256,7 +256,7 @@ public class geartune : MonoBehaviour {
 	}
 	
 	public void allgplus() {
-		if (allg <= 8){
+		if (allg < 7){
 			allg=allg+1;
 			updateallgear=true;
 			updateprice();

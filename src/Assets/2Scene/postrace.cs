@@ -15,7 +15,7 @@ public class postrace : MonoBehaviour {
 			Global.Racerival = Global.Racerival3;
 			Global.rivname=Global.rivname3;
 			Global.chosedrivacar=Global.rivcar3;
-			Global.chosedrivpower=Global.rivpower2;
+			Global.chosedrivpower=Global.rivpower3;
 		}
 		
 		if (Global.eventnum == 3) {

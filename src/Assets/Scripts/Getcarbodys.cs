@@ -417,7 +417,7 @@ public class Carbodys : MonoBehaviour {
 		}
 		if (Global.bodyid == 46) {
 			Global.bodyname = "Nissan Skyline GTR R32 '93";
-			Global.bodyfakename = "Greatsun Godzilla '93";
+			Global.bodyfakename = "Greatsun Godzilla '02";
 			Global.bodycleanweight = "1560";
 			Global.bodydirtweight = 1314;
 			Global.bodyengsize = "S-M";

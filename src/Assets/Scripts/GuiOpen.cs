@@ -1250,8 +1250,8 @@ public class GuiOpen : MonoBehaviour {
 
 
         levelbonus();
-        drivslider = Global.driverexp * (100f / (Global.driverlevel * Global.driverlevel*200f));
-        tunslider = Global.tunerexp * (100f / (Global.tunerlevel * Global.tunerlevel*200f));
+        drivslider = Global.driverexp * (1f / (Global.driverlevel * Global.driverlevel*200f));
+        tunslider = Global.tunerexp * (1f / (Global.tunerlevel * Global.tunerlevel*200f));
 
         driverexp.value = drivslider;
         tunerexp.value = tunslider;
@@ -1478,20 +1478,20 @@ public class GuiOpen : MonoBehaviour {
 
     public void mile14()
     {
-        Global.leaderboard = "YOUR_LEADERBOARD_ID_QUARTER_MILE";
+        Global.leaderboard = "YOUR_QUARTER_MILE_LEADERBOARD_ID";
         leaderboards();
     }
 
     public void mile12()
     {
-        Global.leaderboard = "YOUR_LEADERBOARD_ID_HALF_MILE";
+        Global.leaderboard = "YOUR_HALF_MILE_LEADERBOARD_ID";
         leaderboards();
     }
 
 
     public void mile1()
     {
-        Global.leaderboard = "YOUR_LEADERBOARD_ID_ONE_MILE";
+        Global.leaderboard = "YOUR_ONE_MILE_LEADERBOARD_ID";
         leaderboards();
     }
 

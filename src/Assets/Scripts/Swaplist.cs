@@ -170,7 +170,7 @@ public class Swaplist : MonoBehaviour {
 			enginediscr.text = "L6 Turbocharged \nPower:320hp@5600RPM\nTorque:430nm@3600RPM\nDrivetrain:RWD\nWeight:225KG";
 		}
 		if(enginepage == 16){
-			enginecache = 34;
+			enginecache = 69;
 			enginename.text = "Kabushiki 2RR-SE 5.0l";
 			engineprice = 40000;
 			enginepricelabel.text = ""+engineprice;

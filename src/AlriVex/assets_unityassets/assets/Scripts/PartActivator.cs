@@ -52,7 +52,7 @@ public class PartActivator : MonoBehaviour
 		}
 		if (Cartemp.shopcolordeactive == true) {
 			Cartemp.shopcolordeactive = false;
-			Bodycolor.color = Global.ridecarcolor; 
+			Bodycolor.color = Global.playercolor; 
 		}
 	}
 
