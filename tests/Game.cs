@@ -1,0 +1,23 @@
+using System.Diagnostics;
+
+// Runs the host as a user does: a first scene, a save file, typed commands in, printed lines out.
+public static class Game
+{
+    public static string Run(string commands, string scene = "startscene", string save = null)
+    {
+        save ??= NewSave();
+        var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "Program.dll")}\" {scene} --prefs \"{save}\"")
+        {
+            RedirectStandardInput = true,
+            RedirectStandardOutput = true,
+        };
+        using var host = Process.Start(start);
+        var output = host.StandardOutput.ReadToEndAsync();
+        host.StandardInput.Write(commands.Replace("; ", "\n") + "\n");
+        host.StandardInput.Close();
+        host.WaitForExit();
+        return output.Result;
+    }
+
+    public static string NewSave() => Path.Combine(Path.GetTempPath(), "save-" + Guid.NewGuid() + ".json");
+}
