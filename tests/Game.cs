@@ -19,5 +19,10 @@ public static class Game
         return output.Result;
     }
 
+    // From a new save: the start menu, the Menu scene and the first car of the shop (15500 of 18000).
+    public const string BuyFirstCar = "wait 7; click Startscreen.startgame; wait 1; click GuiOpen.Carlot; wait 1; "
+        + "click CarshopList.buycarwindow; click CarshopList.buycar; wait 1";
+    public const string Restart = "wait 7; click Startscreen.startgame; wait 1";
+
     public static string NewSave() => Path.Combine(Path.GetTempPath(), "save-" + Guid.NewGuid() + ".json");
 }
