@@ -89,7 +89,7 @@ public class GooglePlayManager : SA_Singleton<GooglePlayManager>
 
     public void submitScoreById(string id, long score)
     {
-        if (!GooglePlayConnection.connected) return;
+        if (!GooglePlayConnection.connected || id == null) return;
         if (!boards.ContainsKey(id)) boards[id] = new GPLeaderBoard { id = id };
         boards[id].playerScore.score = score;
     }
