@@ -132,7 +132,7 @@ static class Host
         {
             case null: return "null";
             case UnityEngine.Object o when o == null: return "null";
-            case GameObject go when !Loop.Scene.Contains(go): return go.name;
+            case GameObject go when !Loop.objects.Contains(go): return go.name;
             case GameObject go: return go.activeSelf ? "active" : "inactive";
             case UILabel label: return label.text?.Replace("\n", "\\n");
             case UISlider slider: return slider.value.ToString(CultureInfo.InvariantCulture);

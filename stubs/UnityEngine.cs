@@ -214,8 +214,6 @@ namespace UnityEngine
     {
         public static int RoundToInt(float f) => (int)Math.Round(f, MidpointRounding.ToEven);
         public static float Round(float f) => (float)Math.Round(f, MidpointRounding.ToEven);
-        public static float Min(float a, float b) => Math.Min(a, b);
-        public static float Max(float a, float b) => Math.Max(a, b);
     }
 
     public static class Random
@@ -295,16 +293,14 @@ namespace UnityEngine
     {
         public AudioClip clip;
         public float volume = 1;
-        public bool isPlaying;
-        public void Play() => isPlaying = true;
-        public void Stop() => isPlaying = false;
+        public void Play() { }
+        public void Stop() { }
         public void PlayOneShot(AudioClip clip) { }
     }
 
     public class Animation : Behaviour
     {
-        public string playing;
-        public void Play(string clip) => playing = clip;
+        public void Play(string clip) { }
     }
 
     public class Animator : Behaviour { }
