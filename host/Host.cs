@@ -159,7 +159,8 @@ static class Host
         foreach (var t in scripts)
         {
             var go = Make(t.Name, t);
-            refs[t == typeof(Nguitoggler) ? "LB" : t == typeof(CarshopLabels) ? "forview" : t.Name] = go;
+            refs[t == typeof(Nguitoggler) ? "LB" : t == typeof(CarshopLabels) ? "forview" : t == typeof(Garagerlogic) ? "garage_page" : t.Name] = go;
+            if (t == typeof(Garagerlogic)) go.SetActive(false);
             if (t == typeof(finscreentrue)) go.AddComponent<Animator>();
         }
         refs["Cam"] = Make("Cam");

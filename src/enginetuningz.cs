@@ -132,7 +132,7 @@ effect = "Bad";
 }
 }
 
-data.text = "Power: "+powa+"hp@RPM"+Global.tunpowa+"\nTorque: "+torque+"nm@RPM"+Global.tuntrq+"\nEngine safety:"+health+"\nTurbo effectivness:"+effect;
+data.text = "Power: "+powa+"hp@RPM"+Global.cleanpowrpm+"\nTorque: "+torque+"nm@RPM"+Global.cleantorqrpm+"\nEngine safety:"+health+"\nTurbo effectivness:"+effect;
 pressure.text = "" + Mathf.RoundToInt(Global.bar * 14.503774f);
 }
 

@@ -60,9 +60,21 @@ namespace UnityEngine
 
         public Transform transform => (Transform)components[0];
         public bool activeSelf => activeSelfValue;
-        public bool active { get => activeSelfValue; set => activeSelfValue = value; }
+        public bool active { get => activeSelfValue; set => SetActive(value); }
         public bool activeInHierarchy => activeSelfValue && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
-        public void SetActive(bool value) => activeSelfValue = value;
+
+        // A script on an object that was inactive gets its Awake when the object is first activated.
+        public void SetActive(bool value)
+        {
+            activeSelfValue = value;
+            if (value && !Loop.loading) Wake();
+        }
+
+        void Wake()
+        {
+            foreach (var c in components.ToArray()) if (c is MonoBehaviour b) Loop.Wake(b);
+            foreach (var child in transform.children.ToArray()) child.gameObject.Wake();
+        }
 
         public T GetComponent<T>() where T : class
         {
@@ -85,7 +97,7 @@ namespace UnityEngine
             components.Add(c);
             if (c is MonoBehaviour b && !Loop.asset)
             {
-                if (Loop.loading) Loop.pendingAwake.Add(b); else Loop.Call(b, "Awake");
+                if (Loop.loading) Loop.pendingAwake.Add(b); else Loop.Wake(b);
             }
             return c;
         }
@@ -108,7 +120,7 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
-        internal bool started;
+        internal bool started, awoken;
         internal List<Loop.Routine> routines = new List<Loop.Routine>();
 
         public Coroutine StartCoroutine(IEnumerator routine)
@@ -365,8 +377,15 @@ namespace UnityEngine
                 finally { loading = false; }
                 var awake = pendingAwake.ToArray();
                 pendingAwake.Clear();
-                foreach (var b in awake) Call(b, "Awake");
+                foreach (var b in awake) Wake(b);
             }
+        }
+
+        internal static void Wake(MonoBehaviour b)
+        {
+            if (b.awoken || Loop.asset || !b.gameObject.activeInHierarchy) return;
+            b.awoken = true;
+            Call(b, "Awake");
         }
 
         static bool Kept(GameObject go) => go.keep || (go.transform.parent != null && Kept(go.transform.parent.gameObject));
@@ -436,7 +455,7 @@ namespace UnityEngine
                 if (c is MonoBehaviour b) added.Add(b);
             }
             foreach (var b in added)
-                if (loading) pendingAwake.Add(b); else Call(b, "Awake");
+                if (loading) pendingAwake.Add(b); else Wake(b);
             return copy;
         }
 
@@ -453,7 +472,7 @@ namespace UnityEngine
                 if (c is Transform) continue;
                 var clone = (Component)typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, null);
                 clone.gameObject = copy;
-                if (clone is MonoBehaviour b) { b.started = false; b.routines = new List<Routine>(); }
+                if (clone is MonoBehaviour b) { b.started = b.awoken = false; b.routines = new List<Routine>(); }
                 copy.components.Add(clone);
                 map[c] = clone;
             }

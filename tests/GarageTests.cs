@@ -71,7 +71,7 @@ public class GarageTests
         Assert.Contains("GuiOpen.money = 2500", output);
         Assert.Contains("GuiOpen.CarnameLabel = Sakura Sunshine '92", output);
         Assert.Contains("Global.Chosedslot = 1", output);
-        output = Game.Run(Game.Restart + "; show GuiOpen.money; show GuiOpen.CarnameLabel; show Garagerlogic.aboutslots", save: save);
+        output = Game.Run(Game.Restart + "; show GuiOpen.money; show GuiOpen.CarnameLabel; click GuiOpen.Garage; wait 0.1; show Garagerlogic.aboutslots", save: save);
         Assert.Contains("GuiOpen.money = 2500", output);
         Assert.Contains("GuiOpen.CarnameLabel = Sakura Sunshine '92", output);
         Assert.Contains("Garagerlogic.aboutslots = free slots: 9/10", output);
@@ -108,18 +108,34 @@ public class GarageTests
         Game.Run("wait 1", "moneyrefill", save);
         Game.Run(Game.Restart + "; click GuiOpen.Carlot; wait 1; click CarshopList.plusone; wait 0.5; click CarshopList.buycarwindow; "
             + "click CarshopList.buycar; wait 1", save: save);
-        var output = Game.Run(Game.Restart + "; show Garagerlogic.aboutslots; show GuiOpen.CarnameLabel; click Garagerlogic.nextslot; wait 0.5; "
-            + "show GuiOpen.CarnameLabel; click Garagerlogic.get2; wait 0.5; click Garagerlogic.showsellinfo; show Garagerlogic.sellprice; "
-            + "click Garagerlogic.calcsup; wait 0.5; show Global.money; show Garagerlogic.aboutslots", save: save);
+        var output = Game.Run(Game.Restart + "; click GuiOpen.Garage; wait 0.5; show Garagerlogic.aboutslots; show GuiOpen.CarnameLabel; "
+            + "click Garagerlogic.nextslot; wait 0.5; show GuiOpen.CarnameLabel; click Garagerlogic.get2; wait 0.5; "
+            + "click Garagerlogic.showsellinfo; show Garagerlogic.sellprice; click Garagerlogic.calcsup; wait 0.5; show Global.money; show Garagerlogic.aboutslots", save: save);
         Assert.Contains("Garagerlogic.aboutslots = free slots: 8/10", output);
         Assert.True(output.IndexOf("GuiOpen.CarnameLabel = Sakura Sunshine '92") < output.IndexOf("GuiOpen.CarnameLabel = Sakura CVC '97"));
         Assert.Contains("Garagerlogic.sellprice = Sell price:18000.cr", output);
         Assert.Contains("Global.money = 20500", output);
         Assert.Contains("Garagerlogic.aboutslots = free slots: 9/10", output);
-        output = Game.Run(Game.Restart + "; show GuiOpen.CarnameLabel; click Garagerlogic.calcsup; show Garagerlogic.lastcar; show Global.money", save: save);
+        output = Game.Run(Game.Restart + "; show GuiOpen.CarnameLabel; click GuiOpen.Garage; wait 0.5; click Garagerlogic.calcsup; "
+            + "show Garagerlogic.lastcar; show Global.money", save: save);
         Assert.Contains("GuiOpen.CarnameLabel = Sakura Sunshine '92", output);
         Assert.Contains("Garagerlogic.lastcar = active", output);
         Assert.Contains("Global.money = 20500", output);
+    }
+
+    [Fact]
+    public void RestartAndEventKeepTheChosenCar()
+    {
+        var save = Game.NewSave();
+        Game.Run(Game.BuyFirstCar, save: save);
+        Game.Run("wait 1", "moneyrefill", save);
+        Game.Run(Game.Restart + "; click GuiOpen.Carlot; wait 1; click CarshopList.plusone; wait 0.5; click CarshopList.plusone; wait 0.5; "
+            + "click CarshopList.buycarwindow; click CarshopList.buycar; wait 1", save: save);
+        var round = Game.Race + "; click Racelogic.goout; wait 0.1; ";
+        var output = Game.Run(Game.Restart + "; show GuiOpen.CarnameLabel; show Global.Chosedslot; click EVENTS.setevent4; click EVENTS.seteventpart1; "
+            + round + round + round + "wait 1; click finscreentrue.gohome; wait 1; show GuiOpen.CarnameLabel", save: save);
+        Assert.Contains("GuiOpen.CarnameLabel = Ahura 33 '05\nGlobal.Chosedslot = 2", output);
+        Assert.EndsWith("scene: Menu\nlog: 226\nGuiOpen.CarnameLabel = Ahura 33 '05\n", output);
     }
 
     [Fact]
@@ -199,7 +215,7 @@ public class GarageTests
         Assert.Contains("Global.rpmtuning = 1000", output);
         Assert.Contains("Enginetuningz.Redline = 0.75", output);
         Assert.Contains("Enginetuningz.AF = 0.6", output);
-        Assert.Contains("Enginetuningz.data = Power: 158hp", output);
+        Assert.Contains("Enginetuningz.data = Power: 158hp@RPM7600\\nTorque: 152nm@RPM7100", output);
         Assert.Contains("Enginetuningz.pressure = 10", output);
     }
 
