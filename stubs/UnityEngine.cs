@@ -67,7 +67,7 @@ namespace UnityEngine
         public void SetActive(bool value)
         {
             activeSelfValue = value;
-            if (value && !Loop.loading) Wake();
+            if (value) Wake();
         }
 
         void Wake()
@@ -95,10 +95,7 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(type);
             c.gameObject = this;
             components.Add(c);
-            if (c is MonoBehaviour b && !Loop.asset)
-            {
-                if (Loop.loading) Loop.pendingAwake.Add(b); else Loop.Wake(b);
-            }
+            if (c is MonoBehaviour b) Loop.Wake(b);
             return c;
         }
     }
@@ -381,9 +378,12 @@ namespace UnityEngine
             }
         }
 
+        // Awake, held back while a scene loads and while the object is inactive.
         internal static void Wake(MonoBehaviour b)
         {
-            if (b.awoken || Loop.asset || !b.gameObject.activeInHierarchy) return;
+            if (b.awoken || asset) return;
+            if (loading) { pendingAwake.Add(b); return; }
+            if (!b.gameObject.activeInHierarchy) return;
             b.awoken = true;
             Call(b, "Awake");
         }
@@ -455,7 +455,7 @@ namespace UnityEngine
                 if (c is MonoBehaviour b) added.Add(b);
             }
             foreach (var b in added)
-                if (loading) pendingAwake.Add(b); else Wake(b);
+                Wake(b);
             return copy;
         }
 
