@@ -2,9 +2,6 @@ using Xunit;
 
 public class EventTests
 {
-    const string WinEvent = Game.BuyFirstCar + "; " + Game.FirstEvent + "; " + Game.Race + "; click Racelogic.goout; wait 0.1; "
-        + Game.Race + "; click Racelogic.goout; wait 0.1; " + Game.Race + "; click Racelogic.goout; wait 1";
-
     [Fact]
     public void EventRefusesTheWrongDrivetrainAndStartsTheRightOne()
     {
@@ -59,14 +56,14 @@ public class EventTests
     [Fact]
     public void AWonRoundGoesOnToTheNextRival()
     {
-        var output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; " + Game.Race + "; click Racelogic.goout; wait 0.1; "
+        var output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; " + Game.Round + "; "
             + "show Global.eventnum; show Global.rivname; show Global.chosedrivpower");
         Assert.Contains("scene: Postrace\nscene: highway", output);
         Assert.Contains("Global.eventnum = 2", output);
         Assert.Contains("Global.rivname = Kazuki Fujimoto", output);
         Assert.Contains("Global.chosedrivpower = 1238KG | 163HP", output);
-        output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; " + Game.Race + "; click Racelogic.goout; wait 0.1; "
-            + Game.Race + "; click Racelogic.goout; wait 0.1; show Global.rivname; show Global.chosedrivpower");
+        output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; " + Game.Round + "; " + Game.Round + "; "
+            + "show Global.rivname; show Global.chosedrivpower");
         Assert.Contains("Global.rivname = Afiya Hossain", output);
         Assert.Contains("Global.chosedrivpower = 1256KG | 173HP", output);
     }
@@ -87,7 +84,7 @@ public class EventTests
     public void EventResultPaysSavesAndReturnsToTheGarage()
     {
         var save = Game.NewSave();
-        var output = Game.Run(WinEvent + "; show finscreentrue.first; show finscreentrue.prize; show finscreentrue.postpoint; "
+        var output = Game.Run(Game.WinFirstEvent + "; show finscreentrue.first; show finscreentrue.prize; show finscreentrue.postpoint; "
             + "click finscreentrue.gohome; wait 1; show Global.money", save: save);
         Assert.Contains("scene: afterrace", output);
         Assert.Contains("finscreentrue.first = active", output);
@@ -104,7 +101,7 @@ public class EventTests
     [Fact]
     public void GooglePlayKeepsTheRaceTimeAndTheAchievements()
     {
-        var output = Game.Run(WinEvent + "; click finscreentrue.records; click finscreentrue.gohome; wait 1; click GuiOpen.mile14; "
+        var output = Game.Run(Game.WinFirstEvent + "; click finscreentrue.records; click finscreentrue.gohome; wait 1; click GuiOpen.mile14; "
             + "click GuiOpen.mile12; click GuiOpen.achive; show Achive.winnum");
         Assert.Contains("log: YOUR_QUARTER_MILE_LEADERBOARD_ID  score15", output);
         Assert.Contains("log: Leader boards loadedYOUR_HALF_MILE_LEADERBOARD_ID not found in leader boards list", output);

@@ -104,10 +104,7 @@ public class GarageTests
     public void GarageSlotsDriveAndSellCarsButNotTheLastOne()
     {
         var save = Game.NewSave();
-        Game.Run(Game.BuyFirstCar, save: save);
-        Game.Run("wait 1", "moneyrefill", save);
-        Game.Run(Game.Restart + "; click GuiOpen.Carlot; wait 1; click CarshopList.plusone; wait 0.5; click CarshopList.buycarwindow; "
-            + "click CarshopList.buycar; wait 1", save: save);
+        Game.BuyTwoCars(save, 1);
         var output = Game.Run(Game.Restart + "; click GuiOpen.Garage; wait 0.5; show Garagerlogic.aboutslots; show GuiOpen.CarnameLabel; "
             + "click Garagerlogic.nextslot; wait 0.5; show GuiOpen.CarnameLabel; click Garagerlogic.get2; wait 0.5; "
             + "click Garagerlogic.showsellinfo; show Garagerlogic.sellprice; click Garagerlogic.calcsup; wait 0.5; show Global.money; show Garagerlogic.aboutslots", save: save);
@@ -127,13 +124,9 @@ public class GarageTests
     public void RestartAndEventKeepTheChosenCar()
     {
         var save = Game.NewSave();
-        Game.Run(Game.BuyFirstCar, save: save);
-        Game.Run("wait 1", "moneyrefill", save);
-        Game.Run(Game.Restart + "; click GuiOpen.Carlot; wait 1; click CarshopList.plusone; wait 0.5; click CarshopList.plusone; wait 0.5; "
-            + "click CarshopList.buycarwindow; click CarshopList.buycar; wait 1", save: save);
-        var round = Game.Race + "; click Racelogic.goout; wait 0.1; ";
+        Game.BuyTwoCars(save, 2);
         var output = Game.Run(Game.Restart + "; show GuiOpen.CarnameLabel; show Global.Chosedslot; click EVENTS.setevent4; click EVENTS.seteventpart1; "
-            + round + round + round + "wait 1; click finscreentrue.gohome; wait 1; show GuiOpen.CarnameLabel", save: save);
+            + Game.Round + "; " + Game.Round + "; " + Game.Round + "; wait 1; click finscreentrue.gohome; wait 1; show GuiOpen.CarnameLabel", save: save);
         Assert.Contains("GuiOpen.CarnameLabel = Ahura 33 '05\nGlobal.Chosedslot = 2", output);
         Assert.EndsWith("scene: Menu\nlog: 226\nGuiOpen.CarnameLabel = Ahura 33 '05\n", output);
     }

@@ -39,11 +39,9 @@ public class OlderScreenTests
     [Fact]
     public void OlderChampionshipRunsRoundsFourToSixAndPaysTheChampion()
     {
-        string round = Game.Race + "; click Racelogic.goout; wait 0.1";
-        var output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; " + round + "; " + round + "; " + round + "; wait 1; "
-            + "click finscreentrue.gohome; wait 1; click GUIRun.Startrace; " + round + "; show Finishmenu.stats1screen; show Finishmenu.textpad4; "
-            + "show Finishmenu.rivalstats; click Finishmenu.changelist; show Finishmenu.event1; click Finishmenu.next; " + round
-            + "; click Finishmenu.next; " + round + "; show Finishmenu.textpad6; click Finishmenu.next; wait 0.1; "
+        var output = Game.Run(Game.WinFirstEvent + "; click finscreentrue.gohome; wait 1; click GUIRun.Startrace; " + Game.Round
+            + "; show Finishmenu.stats1screen; show Finishmenu.textpad4; show Finishmenu.rivalstats; click Finishmenu.changelist; show Finishmenu.event1; click Finishmenu.next; " + Game.Round
+            + "; click Finishmenu.next; " + Game.Round + "; show Finishmenu.textpad6; click Finishmenu.next; wait 0.1; "
             + "click Champscreen.getcloserbool; show Champscreen.uplabel; show Global.money; click Champscreen.getcloserbool; wait 0.1; show Global.money");
         Assert.Contains("scene: Clean\nscene: Postrace", output);
         Assert.Contains("Perfect shift:  x1\\nGood shift:  x0\\nPerfect Win", output);
