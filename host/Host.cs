@@ -37,7 +37,6 @@ static class Host
 
     static void Main(string[] args)
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         string scene = "startscene";
         PlayerPrefs.path = Environment.GetEnvironmentVariable("PLAYERPREFS_FILE") ?? PlayerPrefs.path;
         for (int i = 0; i < args.Length; i++)
@@ -69,7 +68,7 @@ static class Host
         switch (words[0])
         {
             case "wait":
-                for (int n = (int)Math.Round(float.Parse(target) / Loop.step); n > 0; n--) Loop.Frame();
+                for (int n = (int)Math.Round(float.Parse(target, CultureInfo.InvariantCulture) / Loop.step); n > 0; n--) Loop.Frame();
                 break;
             case "click":
                 var on = Find(type).FirstOrDefault(o => Method(o, member) != null) ?? throw new Exception("no " + target);
@@ -77,7 +76,7 @@ static class Host
                 break;
             case "set":
                 var (owner, field) = FindField(type, member);
-                if (field.GetValue(owner) is UISlider slider) slider.value = float.Parse(words[2]);
+                if (field.GetValue(owner) is UISlider slider) slider.value = float.Parse(words[2], CultureInfo.InvariantCulture);
                 else field.SetValue(owner, Parse(words.Length > 2 ? words[2] : "", field.FieldType));
                 break;
             case "show":

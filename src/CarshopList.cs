@@ -259,7 +259,7 @@ public class CarshopList : MonoBehaviour
         Color color1 = Color.black;
         for (int index = 0; index < 4; ++index)
         {
-            color1[index] = float.Parse(chArray[index]);
+            color1[index] = float.Parse(chArray[index], System.Globalization.CultureInfo.InvariantCulture);
         }
         Global.playercolor = color1;
         Global.Chosedslot = this.saveslotnum;

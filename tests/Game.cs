@@ -3,13 +3,15 @@ using System.Diagnostics;
 // Runs the host as a user does: a first scene, a save file, typed commands in, printed lines out.
 public static class Game
 {
-    public static string Run(string commands, string scene = "startscene", string save = null)
+    // The host runs in the given locale, as a phone does in its owner's.
+    public static string Run(string commands, string scene = "startscene", string save = null, string locale = "C")
     {
         save ??= NewSave();
         var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, "Program.dll")}\" {scene} --prefs \"{save}\"")
         {
             RedirectStandardInput = true,
             RedirectStandardOutput = true,
+            Environment = { ["LC_ALL"] = locale },
         };
         using var host = Process.Start(start);
         var output = host.StandardOutput.ReadToEndAsync();

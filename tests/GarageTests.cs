@@ -91,6 +91,17 @@ public class GarageTests
     }
 
     [Fact]
+    public void CarShopAndGarageWorkInACommaDecimalLocale()
+    {
+        var save = Game.NewSave();
+        var output = Game.Run(Game.BuyFirstCar + "; show GuiOpen.CarnameLabel", save: save, locale: "fr_FR.UTF-8")
+            + Game.Run(Game.Restart + "; show GuiOpen.CarnameLabel; click GuiOpen.Garage; wait 0.5; click Garagerlogic.get1; show GuiOpen.CarnameLabel",
+                save: save, locale: "fr_FR.UTF-8");
+        Assert.DoesNotContain("exception", output);
+        Assert.Equal(3, output.Split("GuiOpen.CarnameLabel = Sakura Sunshine '92").Length - 1);
+    }
+
+    [Fact]
     public void CarShopListEndsAtItsSixtyThirdCar()
     {
         var clicks = string.Concat(Enumerable.Repeat("click CarshopList.plusone; wait 0.5; ", 64));

@@ -212,7 +212,7 @@ stringz = stringz.Replace(")", string.Empty);
 string[] fixedcolor = stringz.Split("," [0]);
 Color c = Color.black;
 for(int i = 0; i < 4; i++){
-c[i] = float.Parse(fixedcolor[i]);
+c[i] = float.Parse(fixedcolor[i], System.Globalization.CultureInfo.InvariantCulture);
 }
 Global.playercolor = c;
 Global.Chosedslot = getnum;

@@ -106,7 +106,7 @@ public class Startscreen : MonoBehaviour {
 			Color outputcolor = Color.black;
 			for(int i = 0; i < 4; ++i)
 			{
-				outputcolor[i] = float.Parse(colorone[i]);
+				outputcolor[i] = float.Parse(colorone[i], System.Globalization.CultureInfo.InvariantCulture);
 			}
 			Global.playercolor = outputcolor;
 		}else{
