@@ -122,6 +122,7 @@ public class CarshopList : MonoBehaviour
         if (this.buyscreen.active)
         {
             this.buyscreen.SetActive(false);
+            typeof(Global).GetField("garageslot" + this.saveslotnum).SetValue(null, 0);
         }
         if (this.nomoney.active)
         {
@@ -145,7 +146,7 @@ public class CarshopList : MonoBehaviour
         {
             this.nomoney.SetActive(true);
         }
-        buyopp = true;
+        buyopp = Global.money >= price;
         if (Global.garageslot1 == 0 & buyopp == Banana)
         {
             buyopp = false;
@@ -205,6 +206,11 @@ public class CarshopList : MonoBehaviour
             buyopp = false;
             this.saveslotnum = 10;
             Global.garageslot10 = 1;
+        }
+        if (buyopp == Banana)
+        {
+            this.buyscreen.SetActive(false);
+            this.noslots.SetActive(true);
         }
     }
 

@@ -82,12 +82,28 @@ public class GarageTests
     {
         var output = Game.Run("wait 7; click Startscreen.startgame; wait 1; click GuiOpen.Carlot; wait 1; click CarshopList.plusone; wait 0.5; "
             + "click CarshopList.plusone; wait 0.5; show CarshopList.carname; show CarshopList.carprice; click CarshopList.buycarwindow; "
-            + "show CarshopList.nomoney; show CarshopList.buyscreen; show Global.money");
+            + "show CarshopList.nomoney; show CarshopList.buyscreen; show Global.money; click CarshopList.cancelbuy; "
+            + "click CarshopList.minusone; wait 0.5; click CarshopList.minusone; wait 0.5; click CarshopList.buycarwindow; click CarshopList.cancelbuy; "
+            + "click CarshopList.buycarwindow; click CarshopList.buycar; wait 1");
         Assert.Contains("CarshopList.carname = Ahura 33 '05", output);
         Assert.Contains("CarshopList.carprice = CR:19000", output);
         Assert.Contains("CarshopList.nomoney = active", output);
         Assert.Contains("CarshopList.buyscreen = inactive", output);
         Assert.Contains("Global.money = 18000", output);
+        // Neither the refused car nor the cancelled window kept a slot.
+        Assert.EndsWith("slot1\n", output);
+    }
+
+    [Fact]
+    public void CarShopShowsNoSlotsWhenTheGarageIsFull()
+    {
+        var buy = string.Concat(Enumerable.Repeat("click CarshopList.buycarwindow; click CarshopList.buycar; wait 0.5; ", 10));
+        var output = Game.Run("wait 7; set Global.money 200000; click Startscreen.startgame; wait 1; click GuiOpen.Carlot; wait 1; " + buy
+            + "click CarshopList.buycarwindow; show CarshopList.noslots; show CarshopList.buyscreen; show Global.money");
+        Assert.Contains("slot10\n", output);
+        Assert.Contains("CarshopList.noslots = active", output);
+        Assert.Contains("CarshopList.buyscreen = inactive", output);
+        Assert.Contains("Global.money = 45000", output);
     }
 
     [Fact]
