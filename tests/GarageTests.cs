@@ -133,18 +133,21 @@ public class GarageTests
         var save = Game.NewSave();
         Game.BuyTwoCars(save, 1);
         var output = Game.Run(Game.Restart + "; click GuiOpen.Garage; wait 0.5; show Garagerlogic.aboutslots; show GuiOpen.CarnameLabel; "
-            + "click Garagerlogic.nextslot; wait 0.5; show GuiOpen.CarnameLabel; click Garagerlogic.get2; wait 0.5; "
-            + "click Garagerlogic.showsellinfo; show Garagerlogic.sellprice; click Garagerlogic.calcsup; wait 0.5; show Global.money; show Garagerlogic.aboutslots", save: save);
+            + "click Garagerlogic.nextslot; wait 0.5; show GuiOpen.CarnameLabel; click Garagerlogic.get1; wait 0.5; "
+            + "click Garagerlogic.showsellinfo; show Garagerlogic.sellprice; click Garagerlogic.calcsup; wait 0.5; show Global.money; show Garagerlogic.aboutslots; "
+            + "click Garagerlogic.prevslot; wait 0.5; click Garagerlogic.showsellinfo; show Garagerlogic.sellprice", save: save);
         Assert.Contains("Garagerlogic.aboutslots = free slots: 8/10", output);
-        Assert.True(output.IndexOf("GuiOpen.CarnameLabel = Sakura Sunshine '92") < output.IndexOf("GuiOpen.CarnameLabel = Sakura CVC '97"));
-        Assert.Contains("Garagerlogic.sellprice = Sell price:18000.cr", output);
-        Assert.Contains("Global.money = 20500", output);
+        // The garage opens on the chosen car; stepping back past the sold first slot stays on the car that is left.
+        Assert.True(output.IndexOf("GuiOpen.CarnameLabel = Sakura CVC '97") < output.IndexOf("GuiOpen.CarnameLabel = Sakura Sunshine '92"));
+        Assert.Contains("Garagerlogic.sellprice = Sell price:13950.cr", output);
+        Assert.Contains("Global.money = 16450", output);
         Assert.Contains("Garagerlogic.aboutslots = free slots: 9/10", output);
+        Assert.EndsWith("Garagerlogic.sellprice = Sell price:18000.cr\n", output);
         output = Game.Run(Game.Restart + "; show GuiOpen.CarnameLabel; click GuiOpen.Garage; wait 0.5; click Garagerlogic.calcsup; "
             + "show Garagerlogic.lastcar; show Global.money", save: save);
-        Assert.Contains("GuiOpen.CarnameLabel = Sakura Sunshine '92", output);
+        Assert.Contains("GuiOpen.CarnameLabel = Sakura CVC '97", output);
         Assert.Contains("Garagerlogic.lastcar = active", output);
-        Assert.Contains("Global.money = 20500", output);
+        Assert.Contains("Global.money = 16450", output);
     }
 
     [Fact]

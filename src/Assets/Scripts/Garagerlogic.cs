@@ -82,7 +82,7 @@ garage8 = PlayerPrefs.GetInt("slotfree8");
 garage9 = PlayerPrefs.GetInt("slotfree9");
 garage10 = PlayerPrefs.GetInt("slotfree10");
 setstring();
-nextslot();
+showed = true;
 }
 
 public void nextslot(){
@@ -161,7 +161,7 @@ if(garage1 == 1){
 getcar();
 }else{
 if(getnum > 0){
-getnum = 1;
+showed = true;
 }}}
 }
 
