@@ -148,6 +148,10 @@ public class EventTests
         Assert.Contains("Global.money = 300", output);
         Assert.Contains("GuiOpen.cheater = inactive", output);
         Assert.Contains("\"championsup\":\"i:1\"", File.ReadAllText(save));
+        // Caught a second time: the close button wipes the save and starts over.
+        output = Game.Run("wait 7; set Global.money 30000000; click Startscreen.startgame; wait 1; click GuiOpen.cheattestclose; wait 1", save: save);
+        Assert.Contains("scene: startscene", output.Substring(output.IndexOf("scene: Menu")));
+        Assert.Contains("\"championsup\":\"i:2\"", File.ReadAllText(save));
     }
 
     [Fact]

@@ -130,7 +130,7 @@ public class GuiOpen : MonoBehaviour {
             PlayerPrefs.SetInt("championsup", 1);
         }
 
-        if (losermode > 1)
+        if (losermode > 0)
         {
             Global.money = 300;
             PlayerPrefs.DeleteAll();
