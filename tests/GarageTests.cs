@@ -257,13 +257,17 @@ public class GarageTests
     {
         var save = Game.NewSave();
         var output = Game.Run(Game.BuyFirstCar + "; click geartune.get; click geartune.plusfinal; show geartune.price; click geartune.addratio; "
-            + "show geartune.price; click geartune.set; show Global.money; show Global.finalDriveRatio; show Global.gearRatios", save: save);
+            + "show geartune.price; click geartune.set; show Global.money; show Global.finalDriveRatio; show Global.gearRatios; "
+            + "click geartune.set; click geartune.get; show geartune.price; click geartune.set; show Global.money; "
+            + "click geartune.plusfinal; click geartune.get; show geartune.price", save: save);
         Assert.Contains("geartune.price = 200", output);
         Assert.Contains("geartune.price = 700", output);
         Assert.Contains("Global.money = 1800", output);
         Assert.Contains("Global.finalDriveRatio = 4.36", output);
         Assert.Contains("Global.gearRatios = -4.324 0 3.26", output);
         Assert.Contains("\"slot1cfinal\":\"f:4.36", File.ReadAllText(save));
+        // A change is paid once: applying again, or reopening after the purchase, costs nothing; reopening drops an unpaid change.
+        Assert.EndsWith("geartune.price = 0\nGlobal.money = 1800\ngeartune.price = 0\n", output);
     }
 
     [Fact]

@@ -192,6 +192,8 @@ public class geartune : MonoBehaviour {
 		Global.drivetype = drivtrn;
 		
 		Global.money -= allprice;
+		updategear=updatedrivetrain=updateallgear=updatefinalgear=false;
+		updateprice();
 		
 		Global.customgear1= gear1;
 		Global.customgear2= gear2;
@@ -331,6 +333,7 @@ public class geartune : MonoBehaviour {
 			gear6=0.1f;
 			gear7=0.1f;
 		}
+		updategear=updatedrivetrain=updateallgear=updatefinalgear=false;
 		updateprice();
 	}
 }
