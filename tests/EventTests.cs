@@ -17,8 +17,9 @@ public class EventTests
     [Fact]
     public void RaceCountsDownRunsBothCarsAndShowsTheResult()
     {
-        var output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; wait 9; show Racelogic.Startlabel; wait 3; " + Game.Race.Substring(9)
-            + "; show Racelogic; click Racelogic.goout");
+        var output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; wait 0.1; show Drivetrain.engageRPM; wait 8.9; show Racelogic.Startlabel; wait 3; "
+            + Game.Race.Substring(9) + "; show Racelogic; click Racelogic.goout");
+        Assert.Contains("Drivetrain.engageRPM = 3500", output);
         Assert.Contains("Racelogic.Startlabel = 2", output);
         Assert.Contains("Racelogic.time1 = 00:14:", output);
         Assert.Contains("Racelogic.time2 = 00:15:", output);

@@ -289,7 +289,7 @@ public class Racelogic : MonoBehaviour {
         
        
 		Rivalstart = Random.Range(0f, 1.2f);
-		Dtrain.engageRPM = gear1;
+		Dtrain.engageRPM = Global.gearratiodrop;
 
 
         
