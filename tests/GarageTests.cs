@@ -99,11 +99,15 @@ public class GarageTests
     {
         var buy = string.Concat(Enumerable.Repeat("click CarshopList.buycarwindow; click CarshopList.buycar; wait 0.5; ", 10));
         var output = Game.Run("wait 7; set Global.money 200000; click Startscreen.startgame; wait 1; click GuiOpen.Carlot; wait 1; " + buy
-            + "click CarshopList.buycarwindow; show CarshopList.noslots; show CarshopList.buyscreen; show Global.money");
+            + "click CarshopList.buycarwindow; show CarshopList.noslots; show CarshopList.buyscreen; show Global.money; click CarshopList.cancelbuy; "
+            + "click GuiOpen.Garage; wait 0.5; click Garagerlogic.get3; click Garagerlogic.calcsup; wait 0.5; click GuiOpen.Carlot; wait 1; "
+            + "click CarshopList.buycarwindow; click CarshopList.buycar; wait 0.5");
         Assert.Contains("slot10\n", output);
         Assert.Contains("CarshopList.noslots = active", output);
         Assert.Contains("CarshopList.buyscreen = inactive", output);
         Assert.Contains("Global.money = 45000", output);
+        // A sold car's slot is free again at once.
+        Assert.EndsWith("slot3\n", output);
     }
 
     [Fact]
