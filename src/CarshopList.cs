@@ -122,7 +122,7 @@ public class CarshopList : MonoBehaviour
         if (this.buyscreen.active)
         {
             this.buyscreen.SetActive(false);
-            typeof(Global).GetField("garageslot" + this.saveslotnum).SetValue(null, 0);
+            Global.freegarageslot(this.saveslotnum);
         }
         if (this.nomoney.active)
         {

@@ -12,6 +12,8 @@ public class Global {
   public static int garageslot8=0;
   public static int garageslot9=0;
   public static int garageslot10=0;
+  // Marks garage slot n free again (no field for a slot outside 1..10).
+  public static void freegarageslot(int n){ typeof(Global).GetField("garageslot"+n)?.SetValue(null,0); }
   public static bool rimbool=false;
   public static bool carshopbool=false;
   public static bool rimshoppage=false;

@@ -179,7 +179,7 @@ moneysell = PlayerPrefs.GetInt("priceforsale" + getnum);
 Global.money = Global.money + moneysell;
 PlayerPrefs.SetInt("money", Global.money);
 PlayerPrefs.SetInt("slotfree" + getnum, 0);
-typeof(Global).GetField("garageslot" + getnum)?.SetValue(null, 0);
+Global.freegarageslot(getnum);
 seller.SetActive(false);
 allslots();
 }else{
