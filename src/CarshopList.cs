@@ -136,8 +136,6 @@ public class CarshopList : MonoBehaviour
 
     public void buycarwindow()
     {
-        bool Banana = true;
-
         if (Global.money >= price)
         {
             this.buyscreen.SetActive(true);
@@ -147,67 +145,67 @@ public class CarshopList : MonoBehaviour
             this.nomoney.SetActive(true);
         }
         buyopp = Global.money >= price;
-        if (Global.garageslot1 == 0 & buyopp == Banana)
+        if (Global.garageslot1 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 1;
             Global.garageslot1 = 1;
         }
-        if (Global.garageslot2 == 0 & buyopp == Banana)
+        if (Global.garageslot2 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 2;
             Global.garageslot2 = 1;
         }
-        if (Global.garageslot3 == 0 & buyopp == Banana)
+        if (Global.garageslot3 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 3;
             Global.garageslot3 = 1;
         }
-        if (Global.garageslot4 == 0 & buyopp == Banana)
+        if (Global.garageslot4 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 4;
             Global.garageslot4 = 1;
         }
-        if (Global.garageslot5 == 0 & buyopp == Banana)
+        if (Global.garageslot5 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 5;
             Global.garageslot5 = 1;
         }
-        if (Global.garageslot6 == 0 & buyopp == Banana)
+        if (Global.garageslot6 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 6;
             Global.garageslot6 = 1;
         }
-        if (Global.garageslot7 == 0 & buyopp == Banana)
+        if (Global.garageslot7 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 7;
             Global.garageslot7 = 1;
         }
-        if (Global.garageslot8 == 0 & buyopp == Banana)
+        if (Global.garageslot8 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 8;
             Global.garageslot8 = 1;
         }
-        if (Global.garageslot9 == 0 & buyopp == Banana)
+        if (Global.garageslot9 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 9;
             Global.garageslot9 = 1;
         }
-        if (Global.garageslot10 == 0 & buyopp == Banana)
+        if (Global.garageslot10 == 0 & buyopp)
         {
             buyopp = false;
             this.saveslotnum = 10;
             Global.garageslot10 = 1;
         }
-        if (buyopp == Banana)
+        if (buyopp)
         {
             this.buyscreen.SetActive(false);
             this.noslots.SetActive(true);
@@ -1643,15 +1641,13 @@ public class CarshopList : MonoBehaviour
 
     private void Update()
     {
-        bool Banana = true;
-
         if (Global.carshopbool)
         {
             Global.carshopbool = false;
             this.carslot = 0;
             this.plusone();
         }
-        if ((this.carslot == 1) & this.prev.active == Banana)
+        if ((this.carslot == 1) & this.prev.active)
         {
             this.prev.SetActive(false);
         }
@@ -1659,7 +1655,7 @@ public class CarshopList : MonoBehaviour
         {
             this.prev.SetActive(true);
         }
-        if ((this.carslot == this.less200 + this.less300 + this.less400 + this.less500 + this.less600) & this.next.active == Banana)
+        if ((this.carslot == this.less200 + this.less300 + this.less400 + this.less500 + this.less600) & this.next.active)
         {
             this.next.SetActive(false);
         }

@@ -51,8 +51,7 @@ public class Lang : MonoBehaviour {
     public UILabel notaviableheader;
     
     private void Start() {
-        bool a = true;
-            if (Global.Langv == 1 & menu == a ){
+            if (Global.Langv == 1 & menu){
                 menubut.text = "career";
                 carlotbut.text = "showroom";
                 garagebut.text = "garage";
@@ -106,7 +105,7 @@ public class Lang : MonoBehaviour {
 
             }
             
-            if (Global.Langv == 2 & menu == a) {
+            if (Global.Langv == 2 & menu) {
                 menubut.text = "карьера";
                 carlotbut.text = "автосалон";
                 garagebut.text = "гараж";

@@ -138,8 +138,7 @@ pressure.text = "" + Mathf.RoundToInt(Global.bar * 14.503774f);
 
 public void addbar()
 {
-	bool a = true;
-	if(Global.bar < 4 && turcan == a)
+	if(Global.bar < 4 && turcan)
 	{
 		timebar = Global.bar;
 	Global.bar = timebar+0.1f;
@@ -149,8 +148,7 @@ public void addbar()
 
 public void minusbar()
 {
-	bool a = true;
-	if(Global.bar > 0 && turcan == a)
+	if(Global.bar > 0 && turcan)
 	{
 		timebar = Global.bar;
 	Global.bar = timebar-0.1f;

@@ -350,9 +350,7 @@ public class Racelogic : MonoBehaviour {
        
        
        
-		bool a = true;
-        
-		if (camset == a & !camsetfinish){
+		if (camset & !camsetfinish){
             
 			//player
 			if (Rival.transform.position.z > Player.transform.position.z+4){ ;
@@ -395,7 +393,7 @@ public class Racelogic : MonoBehaviour {
 		}
        
        
-		if (Playerfinished == a & Rivalfinished == a & !Finish_screen){
+		if (Playerfinished & Rivalfinished & !Finish_screen){
 			Finish_screen = true;
 			Startlabel.text = string.Empty;
 			minsp = (int)playerfinishedtime/60;
@@ -660,11 +658,10 @@ public class Racelogic : MonoBehaviour {
 	}
     
 	void Setwinnum (){
-		bool a = true;
-		if (Global.clubbool_1 == a  & Global.club1 > Global.rivalclubnumb){
+		if (Global.clubbool_1 & Global.club1 > Global.rivalclubnumb){
 			Global.club1 = Global.rivalclubnumb;
 		}
-		if (Global.clubbool_2 == a  & Global.club2 > Global.rivalclubnumb){
+		if (Global.clubbool_2 & Global.club2 > Global.rivalclubnumb){
 			Global.club2 = Global.rivalclubnumb;
 		}
 	}

@@ -104,73 +104,71 @@ public class finscreentrue : MonoBehaviour {
 	
 	public void savez() {
 
-		bool a =true;
-
 		//эвенты
-		if (eventcomplete == a && Global.eventsumm == 2) Global.eventcomplete_2 =  1;
-		if (eventcomplete == a && Global.eventsumm == 3) Global.eventcomplete_3 =  1;
-		if (eventcomplete == a && Global.eventsumm == 4) Global.eventcomplete_4 = 1;
-		if (eventcomplete == a && Global.eventsumm == 5) Global.eventcomplete_5 = 1;
-		if (eventcomplete == a && Global.eventsumm == 6) Global.eventcomplete_6 = 1;
-		if (eventcomplete == a && Global.eventsumm == 7) Global.eventcomplete_7 = 1;
-		if (eventcomplete == a && Global.eventsumm == 8) Global.eventcomplete_8 = 1;
-		if (eventcomplete == a && Global.eventsumm == 9) Global.eventcomplete_9 = 1;
-		if (eventcomplete == a && Global.eventsumm == 10) Global.eventcomplete_10 = 1;
-		if (eventcomplete == a && Global.eventsumm == 11) Global.eventcomplete_11 = 1;
-		if (eventcomplete == a && Global.eventsumm == 12) Global.eventcomplete_12 = 1;
-		if (eventcomplete == a && Global.eventsumm == 13) Global.eventcomplete_13 = 1;
-		if (eventcomplete == a && Global.eventsumm == 13) Global.eventcomplete_13 = 1;
-		if (eventcomplete == a && Global.eventsumm == 14) Global.eventcomplete_14 = 1;
-		if (eventcomplete == a && Global.eventsumm == 15) Global.eventcomplete_15 = 1;
-		if (eventcomplete == a && Global.eventsumm == 16) Global.eventcomplete_16 = 1;
-		if (eventcomplete == a && Global.eventsumm == 17) Global.eventcomplete_17 = 1;
-		if (eventcomplete == a && Global.eventsumm == 18) Global.eventcomplete_18 = 1;
-		if (eventcomplete == a && Global.eventsumm == 19) Global.eventcomplete_19 = 1;
-		if (eventcomplete == a && Global.eventsumm == 20) Global.eventcomplete_20 = 1;
-		if (eventcomplete == a && Global.eventsumm == 21) Global.eventcomplete_21 = 1;
-		if (eventcomplete == a && Global.eventsumm == 22) Global.eventcomplete_22 = 1;
-		if (eventcomplete == a && Global.eventsumm == 23) Global.eventcomplete_23 = 1;
-		if (eventcomplete == a && Global.eventsumm == 24) Global.eventcomplete_24 = 1;
-		if (eventcomplete == a && Global.eventsumm == 25) Global.eventcomplete_25 = 1;
-		if (eventcomplete == a && Global.eventsumm == 26) Global.eventcomplete_26 = 1;
-		if (eventcomplete == a && Global.eventsumm == 27) Global.eventcomplete_27 = 1;
-		if (eventcomplete == a && Global.eventsumm == 28) Global.eventcomplete_28 = 1;
-		if (eventcomplete == a && Global.eventsumm == 29) Global.eventcomplete_29 = 1;
-		if (eventcomplete == a && Global.eventsumm == 30) Global.eventcomplete_30 = 1;
-		if (eventcomplete == a && Global.eventsumm == 31) Global.eventcomplete_31 = 1;
-		if (eventcomplete == a && Global.eventsumm == 32) Global.eventcomplete_32 = 1;
-		if (eventcomplete == a && Global.eventsumm == 33) Global.eventcomplete_33 = 1;
-		if (eventcomplete == a && Global.eventsumm == 34) Global.eventcomplete_34 = 1;
-		if (eventcomplete == a && Global.eventsumm == 35) Global.eventcomplete_35 = 1;
-		if (eventcomplete == a && Global.eventsumm == 36) Global.eventcomplete_36 = 1;
-		if (eventcomplete == a && Global.eventsumm == 37) Global.eventcomplete_37 = 1;
-		if (eventcomplete == a && Global.eventsumm == 38) Global.eventcomplete_38 = 1;
-		if (eventcomplete == a && Global.eventsumm == 39) Global.eventcomplete_39 = 1;
-		if (eventcomplete == a && Global.eventsumm == 40) Global.eventcomplete_40 = 1;
-		if (eventcomplete == a && Global.eventsumm == 41) Global.eventcomplete_41 = 1;
-		if (eventcomplete == a && Global.eventsumm == 42) Global.eventcomplete_42 = 1;
-		if (eventcomplete == a && Global.eventsumm == 43) Global.eventcomplete_43 = 1;
-		if (eventcomplete == a && Global.eventsumm == 44) Global.eventcomplete_44 = 1;
-		if (eventcomplete == a && Global.eventsumm == 45) Global.eventcomplete_45 = 1;
-		if (eventcomplete == a && Global.eventsumm == 46) Global.eventcomplete_46 = 1;
-		if (eventcomplete == a && Global.eventsumm == 47) Global.eventcomplete_47 = 1;
-		if (eventcomplete == a && Global.eventsumm == 48) Global.eventcomplete_48 = 1;
-		if (eventcomplete == a && Global.eventsumm == 49) Global.eventcomplete_49 = 1;
-		if (eventcomplete == a && Global.eventsumm == 50) Global.eventcomplete_50 = 1;
-		if (eventcomplete == a && Global.eventsumm == 51) Global.eventcomplete_51 = 1;
-		if (eventcomplete == a && Global.eventsumm == 52) Global.eventcomplete_52 = 1;
-		if (eventcomplete == a && Global.eventsumm == 53) Global.eventcomplete_53 = 1;
-		if (eventcomplete == a && Global.eventsumm == 54) Global.eventcomplete_54 = 1;
-		if (eventcomplete == a && Global.eventsumm == 55) Global.eventcomplete_55 = 1;
-		if (eventcomplete == a && Global.eventsumm == 56) Global.eventcomplete_56 = 1;
-		if (eventcomplete == a && Global.eventsumm == 57) Global.eventcomplete_57 = 1;
-		if (eventcomplete == a && Global.eventsumm == 58) Global.eventcomplete_58 = 1;
-		if (eventcomplete == a && Global.eventsumm == 59) Global.eventcomplete_59 = 1;
-		if (eventcomplete == a && Global.eventsumm == 60) Global.eventcomplete_60 = 1;
-		if (eventcomplete == a && Global.eventsumm == 61) Global.eventcomplete_61 = 1;
-		if (eventcomplete == a && Global.eventsumm == 62) Global.eventcomplete_62 = 1;
-		if (eventcomplete == a && Global.eventsumm == 63) Global.eventcomplete_63 = 1;
-		if (eventcomplete == a && Global.eventsumm == 64) Global.eventcomplete_64 = 1;
+		if (eventcomplete && Global.eventsumm == 2) Global.eventcomplete_2 =  1;
+		if (eventcomplete && Global.eventsumm == 3) Global.eventcomplete_3 =  1;
+		if (eventcomplete && Global.eventsumm == 4) Global.eventcomplete_4 = 1;
+		if (eventcomplete && Global.eventsumm == 5) Global.eventcomplete_5 = 1;
+		if (eventcomplete && Global.eventsumm == 6) Global.eventcomplete_6 = 1;
+		if (eventcomplete && Global.eventsumm == 7) Global.eventcomplete_7 = 1;
+		if (eventcomplete && Global.eventsumm == 8) Global.eventcomplete_8 = 1;
+		if (eventcomplete && Global.eventsumm == 9) Global.eventcomplete_9 = 1;
+		if (eventcomplete && Global.eventsumm == 10) Global.eventcomplete_10 = 1;
+		if (eventcomplete && Global.eventsumm == 11) Global.eventcomplete_11 = 1;
+		if (eventcomplete && Global.eventsumm == 12) Global.eventcomplete_12 = 1;
+		if (eventcomplete && Global.eventsumm == 13) Global.eventcomplete_13 = 1;
+		if (eventcomplete && Global.eventsumm == 13) Global.eventcomplete_13 = 1;
+		if (eventcomplete && Global.eventsumm == 14) Global.eventcomplete_14 = 1;
+		if (eventcomplete && Global.eventsumm == 15) Global.eventcomplete_15 = 1;
+		if (eventcomplete && Global.eventsumm == 16) Global.eventcomplete_16 = 1;
+		if (eventcomplete && Global.eventsumm == 17) Global.eventcomplete_17 = 1;
+		if (eventcomplete && Global.eventsumm == 18) Global.eventcomplete_18 = 1;
+		if (eventcomplete && Global.eventsumm == 19) Global.eventcomplete_19 = 1;
+		if (eventcomplete && Global.eventsumm == 20) Global.eventcomplete_20 = 1;
+		if (eventcomplete && Global.eventsumm == 21) Global.eventcomplete_21 = 1;
+		if (eventcomplete && Global.eventsumm == 22) Global.eventcomplete_22 = 1;
+		if (eventcomplete && Global.eventsumm == 23) Global.eventcomplete_23 = 1;
+		if (eventcomplete && Global.eventsumm == 24) Global.eventcomplete_24 = 1;
+		if (eventcomplete && Global.eventsumm == 25) Global.eventcomplete_25 = 1;
+		if (eventcomplete && Global.eventsumm == 26) Global.eventcomplete_26 = 1;
+		if (eventcomplete && Global.eventsumm == 27) Global.eventcomplete_27 = 1;
+		if (eventcomplete && Global.eventsumm == 28) Global.eventcomplete_28 = 1;
+		if (eventcomplete && Global.eventsumm == 29) Global.eventcomplete_29 = 1;
+		if (eventcomplete && Global.eventsumm == 30) Global.eventcomplete_30 = 1;
+		if (eventcomplete && Global.eventsumm == 31) Global.eventcomplete_31 = 1;
+		if (eventcomplete && Global.eventsumm == 32) Global.eventcomplete_32 = 1;
+		if (eventcomplete && Global.eventsumm == 33) Global.eventcomplete_33 = 1;
+		if (eventcomplete && Global.eventsumm == 34) Global.eventcomplete_34 = 1;
+		if (eventcomplete && Global.eventsumm == 35) Global.eventcomplete_35 = 1;
+		if (eventcomplete && Global.eventsumm == 36) Global.eventcomplete_36 = 1;
+		if (eventcomplete && Global.eventsumm == 37) Global.eventcomplete_37 = 1;
+		if (eventcomplete && Global.eventsumm == 38) Global.eventcomplete_38 = 1;
+		if (eventcomplete && Global.eventsumm == 39) Global.eventcomplete_39 = 1;
+		if (eventcomplete && Global.eventsumm == 40) Global.eventcomplete_40 = 1;
+		if (eventcomplete && Global.eventsumm == 41) Global.eventcomplete_41 = 1;
+		if (eventcomplete && Global.eventsumm == 42) Global.eventcomplete_42 = 1;
+		if (eventcomplete && Global.eventsumm == 43) Global.eventcomplete_43 = 1;
+		if (eventcomplete && Global.eventsumm == 44) Global.eventcomplete_44 = 1;
+		if (eventcomplete && Global.eventsumm == 45) Global.eventcomplete_45 = 1;
+		if (eventcomplete && Global.eventsumm == 46) Global.eventcomplete_46 = 1;
+		if (eventcomplete && Global.eventsumm == 47) Global.eventcomplete_47 = 1;
+		if (eventcomplete && Global.eventsumm == 48) Global.eventcomplete_48 = 1;
+		if (eventcomplete && Global.eventsumm == 49) Global.eventcomplete_49 = 1;
+		if (eventcomplete && Global.eventsumm == 50) Global.eventcomplete_50 = 1;
+		if (eventcomplete && Global.eventsumm == 51) Global.eventcomplete_51 = 1;
+		if (eventcomplete && Global.eventsumm == 52) Global.eventcomplete_52 = 1;
+		if (eventcomplete && Global.eventsumm == 53) Global.eventcomplete_53 = 1;
+		if (eventcomplete && Global.eventsumm == 54) Global.eventcomplete_54 = 1;
+		if (eventcomplete && Global.eventsumm == 55) Global.eventcomplete_55 = 1;
+		if (eventcomplete && Global.eventsumm == 56) Global.eventcomplete_56 = 1;
+		if (eventcomplete && Global.eventsumm == 57) Global.eventcomplete_57 = 1;
+		if (eventcomplete && Global.eventsumm == 58) Global.eventcomplete_58 = 1;
+		if (eventcomplete && Global.eventsumm == 59) Global.eventcomplete_59 = 1;
+		if (eventcomplete && Global.eventsumm == 60) Global.eventcomplete_60 = 1;
+		if (eventcomplete && Global.eventsumm == 61) Global.eventcomplete_61 = 1;
+		if (eventcomplete && Global.eventsumm == 62) Global.eventcomplete_62 = 1;
+		if (eventcomplete && Global.eventsumm == 63) Global.eventcomplete_63 = 1;
+		if (eventcomplete && Global.eventsumm == 64) Global.eventcomplete_64 = 1;
 
 	}
 
@@ -207,8 +205,6 @@ public class finscreentrue : MonoBehaviour {
 	}	
 	
 	public void gohome () {
-		bool a = true;
-
 		preprefs = PlayerPrefs.GetInt("eventcomplete_"+Global.eventsumm);
 		Global.inmenus = 1;
 		Global.raceended = true;
@@ -224,7 +220,7 @@ public class finscreentrue : MonoBehaviour {
 		Global.brake = false;
 		Global.raceended = true;
 
-		if (eventcomplete == a && preprefs != 1) {
+		if (eventcomplete && preprefs != 1) {
 			PlayerPrefs.SetInt("eventcomplete_"+Global.eventsumm,1); 
 		}
 		loading.SetActive (true);

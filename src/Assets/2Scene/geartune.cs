@@ -226,21 +226,20 @@ public class geartune : MonoBehaviour {
 	}
 	
 	public void changedrivtrn() {
-		bool a = true;
 	setdrt = true;
-			if (drivtrn ==1 && setdrt == a){
+			if (drivtrn ==1 && setdrt){
 				drivtrn=2;
 				drivetype.text = "FWD";
 				setdrt=false;
 				updatedrivetrain=true;
 		}
-			if (drivtrn ==2 && setdrt == a){
+			if (drivtrn ==2 && setdrt){
 				drivtrn=3;
 				drivetype.text = "AWD";
 				setdrt=false;
 				updatedrivetrain=true;
 		}
-			if (drivtrn ==3 && setdrt == a){
+			if (drivtrn ==3 && setdrt){
 				drivtrn=1;
 				drivetype.text = "RWD";
 				setdrt=false;

@@ -339,78 +339,77 @@ allslots();
 
 // Update is called once per frame
 	void Update () {
-bool showsh = true;
-if(getnum == 1 && showed == showsh){
+if(getnum == 1 && showed){
 if(garage1 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 2 && showed == showsh){
+if(getnum == 2 && showed){
 if(garage2 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 3 && showed == showsh){
+if(getnum == 3 && showed){
 if(garage3 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 4 && showed == showsh){
+if(getnum == 4 && showed){
 if(garage4 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 5 && showed == showsh){
+if(getnum == 5 && showed){
 if(garage5 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 6 && showed == showsh){
+if(getnum == 6 && showed){
 if(garage6 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 7 && showed == showsh){
+if(getnum == 7 && showed){
 if(garage7 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 8 && showed == showsh){
+if(getnum == 8 && showed){
 if(garage8 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 9 && showed == showsh){
+if(getnum == 9 && showed){
 if(garage9 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum == 10 && showed == showsh){
+if(getnum == 10 && showed){
 if(garage10 == 1){
 getcar();
 showed = false;
 }else{
 getnum = 1 + getnum;
 }}
-if(getnum ==11 && showed == showsh){
+if(getnum ==11 && showed){
 getnum = 1;
 }
 	}

@@ -1575,9 +1575,8 @@ public class GuiOpen : MonoBehaviour {
 
     public void changequality()
     {
-        bool isset = true;
         change = true;
-        if (Global.qualityset == 1 & change == isset)
+        if (Global.qualityset == 1 & change)
         {
             Global.qualityset = 2;
             QualitySettings.currentLevel = QualityLevel.Fast;
@@ -1585,7 +1584,7 @@ public class GuiOpen : MonoBehaviour {
             change = false;
         }
 
-        if (Global.qualityset == 2 & change == isset)
+        if (Global.qualityset == 2 & change)
         {
             Global.qualityset = 3;
             QualitySettings.currentLevel = QualityLevel.Good;
@@ -1593,7 +1592,7 @@ public class GuiOpen : MonoBehaviour {
             change = false;
         }
         
-        if (Global.qualityset == 3 & change == isset)
+        if (Global.qualityset == 3 & change)
         {
             Global.qualityset = 1;
             QualitySettings.currentLevel = QualityLevel.Fastest;

@@ -72,73 +72,72 @@ public class CarshopLabels:MonoBehaviour
 	}
 	void checkoutpt2()
 	{
-		bool a=true;
 		goldbuy= false;
 		moneybuy= false;
-		if(Global.garageslot1==0&buyopp==a)
+		if(Global.garageslot1==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=1;
 			Global.garageslot1=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot2==0&buyopp==a)
+		if(Global.garageslot2==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=2;
 			Global.garageslot2=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot3==0&buyopp==a)
+		if(Global.garageslot3==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=3;
 			Global.garageslot3=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot4==0&buyopp==a)
+		if(Global.garageslot4==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=4;
 			Global.garageslot4=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot5==0&buyopp==a)
+		if(Global.garageslot5==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=5;
 			Global.garageslot5=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot6==0&buyopp==a)
+		if(Global.garageslot6==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=6;
 			Global.garageslot6=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot7==0&buyopp==a)
+		if(Global.garageslot7==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=7;
 			Global.garageslot7=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot8==0&buyopp==a)
+		if(Global.garageslot8==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=8;
 			Global.garageslot8=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot9==0&buyopp==a)
+		if(Global.garageslot9==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=9;
 			Global.garageslot9=1;
 			this.checkoutpt3();
 		}
-		if(Global.garageslot10==0&buyopp==a)
+		if(Global.garageslot10==0&buyopp)
 		{
 			this.buyopp= false;
 			this.saveslotnum=10;

@@ -109,13 +109,12 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 		}
 	}
 	public void getbuy(){
-		bool a = true;
 		process = true;
-		if (process==a && can==a  && Global.money >= bill) {
+		if (process && can && Global.money >= bill) {
 			buymoney();
 			process=false;
 		}
-		if (process==a && can==a  && Global.money < bill) {
+		if (process && can && Global.money < bill) {
 			process=false;
 			nocash.SetActive(true);
 		}

@@ -16,8 +16,6 @@ public class PartActivator : MonoBehaviour
 		
 	}
 	void Update () {
-		bool wing = true;
-
 		if (Global.inmenus == 1) {
 
 			if (Global.colorshopmasta == 1) {
@@ -39,7 +37,7 @@ public class PartActivator : MonoBehaviour
 			if (Cartemp.shoprim == false & Cartemp.shopwing == false) {
 				rims.mainTexture = Global.settedrim;
 			}
-			if (Cartemp.shoprim == false & Cartemp.shopwing == wing) {
+			if (Cartemp.shoprim == false & Cartemp.shopwing) {
 				rims.mainTexture = Global.stockrimz;
 			}
 		}

@@ -416,7 +416,6 @@ public class Rimshop : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        bool a = true;
         if (Global.rimbool == true)
         {
             Global.rimbool = false;
@@ -424,7 +423,7 @@ public class Rimshop : MonoBehaviour
             Calcrim();
         }
 
-        if (rim == 1 && prev.active == a)
+        if (rim == 1 && prev.active)
         {
             prev.SetActive(false);
         }
@@ -433,7 +432,7 @@ public class Rimshop : MonoBehaviour
             prev.SetActive(true);
         }
 
-        if (rim == maxrim && next.active == a)
+        if (rim == maxrim && next.active)
         {
             next.SetActive(false);
         }
