@@ -214,7 +214,7 @@ public class CarshopList : MonoBehaviour
 
     public void buycar()
     {
-        this.saleprice = Mathf.RoundToInt((float)this.price * 0.9f);
+        this.saleprice = Mathf.RoundToInt(this.price * 0.9f);
         Cartemp.shopwing = false;
         PlayerPrefs.SetInt("slotfree" + this.saveslotnum, 1);
         PlayerPrefs.SetInt("priceforsale" + this.saveslotnum, this.saleprice);

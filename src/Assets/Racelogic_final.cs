@@ -198,7 +198,7 @@ public class Racelogic : MonoBehaviour {
 		axl = Player.GetComponent<Axles>();
 		sound = Player.GetComponent <SoundController>();
        
-		Dtrain.maxRPM = (float)Global.cleanredline;
+		Dtrain.maxRPM = Global.cleanredline;
 		Dtrain.maxPower = Global.cleanpower;
 		Dtrain.maxPowerRPM = Global.cleanpowrpm;
 		Dtrain.maxTorque = Global.cleantorque;

@@ -79,11 +79,6 @@ public class GUICalc : MonoBehaviour
     private float torqrpmbonus;
     private GuiOpen GOba;
 
-    public GUICalc()
-    {
-
-    }
-
     public void getcar()
     {
         this.body.bodyid = Global.bodyid;
@@ -303,9 +298,9 @@ public class GUICalc : MonoBehaviour
         Global.cleantorque = Mathf.RoundToInt(this.torqbonus);
         this.redlinebonus = (((((this.intakepoint + this.exhaustpoint) + this.fuelpoint) + this.ignitionpoint) + this.blockpoint) / 7f) + 1f;
         this.torqrpmbonus = (((((this.intaketorquepoint + this.exhausttorquepoint) + this.fueltorquepoint) + this.ignitiontorquepoint) + this.blocktorquepoint) / 7f) + 1f;
-        Global.cleanredline = Mathf.RoundToInt((float)(Global.redline * this.redlinebonus));
-        Global.cleanpowrpm = Mathf.RoundToInt((float)(Global.powerrpm * this.redlinebonus));
-        Global.cleantorqrpm = Mathf.RoundToInt((float)(Global.torquerpm * this.torqrpmbonus));
+        Global.cleanredline = Mathf.RoundToInt(Global.redline * this.redlinebonus);
+        Global.cleanpowrpm = Mathf.RoundToInt(Global.powerrpm * this.redlinebonus);
+        Global.cleantorqrpm = Mathf.RoundToInt(Global.torquerpm * this.torqrpmbonus);
         if (Global.bodybon == 0)
         {
             this.weightpoint = 1f;
@@ -326,7 +321,7 @@ public class GUICalc : MonoBehaviour
         {
             this.weightpoint = 0.79f;
         }
-        Global.chasisweight = Mathf.RoundToInt((float)((Global.bodydirtweight * this.weightpoint) + Global.engineweight));
+        Global.chasisweight = Mathf.RoundToInt((Global.bodydirtweight * this.weightpoint) + Global.engineweight);
         Global.waittodata = 1;
         this.classcalc();
     }

@@ -2,11 +2,6 @@ using UnityEngine;
 
 public class GUIRun : MonoBehaviour
 {
-    public GUIRun()
-    {
-
-    }
-
     public void Startrace()
     {
         Global.Racerival = (GameObject)Resources.Load("Prefabs/Rivalrace/club1/Maz2");

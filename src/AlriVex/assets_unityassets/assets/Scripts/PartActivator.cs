@@ -55,7 +55,7 @@ public class PartActivator : MonoBehaviour
 	}
 
 	void updaterims () {
-		rims.mainTexture = (Texture)Global.ridecarrim;
+		rims.mainTexture = Global.ridecarrim;
 	}
 
 }

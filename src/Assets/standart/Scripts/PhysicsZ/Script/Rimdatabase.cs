@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class Rimdatabase : MonoBehaviour
 {
-    public Rimdatabase()
-    {
-    }
-
     public void Calcrim()
     {
         if (Global.rim == 1)
