@@ -181,7 +181,7 @@ public class Finishmenu : MonoBehaviour
         this.Player.name = "Player";
         this.score = Mathf.RoundToInt((20f - Global.playerfloattime) * ((Global.playfinspeed / 2) * (((this.newspeedmult + this.newtimemult) + this.wintypemult) + ((Global.perfectshift + 1) * (1 + Global.goodshift)))));
         Global.driverexp = this.score + Global.driverexp;
-        this.stats1screen.text = string.Concat(new object[] { "Reaction time: ", Math.Round(Global.reaction, 3), "\nPerfect shift:  x", Global.perfectshift, "\nGood shift:  x", Global.goodshift, "\n", this.winz, this.record, "\n", this.speedrec, "  \n \n Overall:", this.score });
+        this.stats1screen.text = "Reaction time: " + Math.Round(Global.reaction, 3) + "\nPerfect shift:  x" + Global.perfectshift + "\nGood shift:  x" + Global.goodshift + "\n" + this.winz + this.record + "\n" + this.speedrec + "  \n \n Overall:" + this.score;
         this.playerstats.text = (string.Empty + Global.bodyfakename + "\n" + Global.eventtypez + ": " + Global.playfintime + "\nFinish speed:" + Global.playfinspeed + " kmh");
         this.rivalstats.text = (string.Empty + Global.chosedrivacar + "\n" + Global.eventtypez + ": " + Global.rivfintime + "\nFinish speed:" + Global.riffinspeed + " kmh");
     }
