@@ -94,10 +94,10 @@ public class finscreentrue : MonoBehaviour {
 		}
 		StartCoroutine (rotator());
 		savez();
-		srap();
+		setprize();
 		camget();
 	}
-	void srap() {
+	void setprize() {
 		moneyz = Mathf.RoundToInt((Global.moneybonus/myplace)*multiplier);
 		prize.text ="#" + moneyz+" "+"MNY.";
 	}

@@ -39,11 +39,11 @@ public class geartune : MonoBehaviour {
 	bool				updatedrivetrain;
 	bool				updateallgear;
 	bool				updatefinalgear;
-	GuiOpen 			mcalc;
+	GuiOpen 			gop;
 	GUICalc				tunl;
 
 	void Start (){
-		mcalc = moneypad.GetComponent<GuiOpen>();
+		gop = moneypad.GetComponent<GuiOpen>();
 		tunl = moneypad.GetComponent<GUICalc>();
 	}
 	
@@ -220,9 +220,9 @@ public class geartune : MonoBehaviour {
 		PlayerPrefs.SetFloat("slot"+Global.Chosedslot+"cgear6",	Global.customgear6);
 		PlayerPrefs.SetFloat("slot"+Global.Chosedslot+"cgear7",	Global.customgear7);
 		
-		mcalc.updatemoney();
+		gop.updatemoney();
 		tunl.getgearbox();
-		mcalc.Maptrue();
+		gop.Maptrue();
 	}
 	
 	public void changedrivtrn() {

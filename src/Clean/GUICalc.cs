@@ -77,7 +77,7 @@ public class GUICalc : MonoBehaviour
     private float torqbonus;
     private float redlinebonus;
     private float torqrpmbonus;
-    private GuiOpen GOba;
+    private GuiOpen gop;
 
     public void getcar()
     {
@@ -335,13 +335,13 @@ public class GUICalc : MonoBehaviour
     {
         Global.carclass = (Global.cleanpower * 2000) / (Global.chasisweight + Global.engineweight);
         Debug.Log(Global.carclass);
-        this.GOba.updateclasse();
+        this.gop.updateclasse();
         this.spawn.spawnplayercar();
     }
 
     private void Start()
     {
-        this.GOba = GetComponent<GuiOpen>();
+        this.gop = GetComponent<GuiOpen>();
         this.body = GetComponent<Carbodys>();
         this.eng = GetComponent<Engines>();
         this.gearb = GetComponent<Gearboxes>();
