@@ -104,7 +104,7 @@ public class GooglePlayManager : SA_Singleton<GooglePlayManager>
     public GPLeaderBoard GetLeaderBoard(string id) => boards.TryGetValue(id, out var b) ? b : null;
     public GPAchievement GetAchievement(string id) => achievements.TryGetValue(id, out var a) ? a : null;
     public void showLeaderBoardById(string id) { }
-    public void showAchievementsUI() { }
+    public void showAchievementsUI() => Debug.Log("achievements UI");
 }
 
 public static class AndroidMessage

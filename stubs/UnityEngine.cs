@@ -434,7 +434,11 @@ namespace UnityEngine
         {
             if (go.destroyed) return;
             go.destroyed = true;
-            foreach (var c in go.components) c.destroyed = true;
+            foreach (var c in go.components)
+            {
+                c.destroyed = true;
+                if (c is MonoBehaviour b && b.awoken) Call(b, "OnDestroy");
+            }
             objects.Remove(go);
             foreach (var child in go.transform.children.ToArray()) Destroy(child.gameObject);
         }

@@ -103,11 +103,12 @@ public class EventTests
     public void GooglePlayKeepsTheRaceTimeAndTheAchievements()
     {
         var output = Game.Run(Game.WinFirstEvent + "; click finscreentrue.records; click finscreentrue.gohome; wait 1; click GuiOpen.mile14; "
-            + "click GuiOpen.mile12; click GuiOpen.achive; show Achive.winnum");
+            + "click GuiOpen.mile12; click GUITuning.seto1; click GUITuning.getbuy; click GuiOpen.achive; show Achive.winnum");
         Assert.Contains("log: YOUR_QUARTER_MILE_LEADERBOARD_ID  score15", output);
         Assert.Contains("log: Leader boards loadedYOUR_HALF_MILE_LEADERBOARD_ID not found in leader boards list", output);
         Assert.Contains("log: ACHIEVEMENT_ID_FIRST_WIN", output);
-        Assert.Contains("log: Total Achievements:1", output);
+        Assert.Contains("log: Total Achievements:2", output);
+        Assert.Equal(1, output.Split("log: achievements UI").Length - 1);
         Assert.Contains("Achive.winnum = 3", output);
     }
 

@@ -31,6 +31,8 @@ public class StartTests
         var save = Game.NewSave();
         var output = Game.Run(Game.BuyFirstCar + "; click GUIVariables.deletedata; wait 1", save: save);
         Assert.Contains("scene: startscene", output.Substring(output.IndexOf("scene: Menu")));
+        // The reloaded start screen hears the connection once; the one it replaced no longer does.
+        Assert.Equal(2, output.Split("log: Connected!").Length - 1);
         output = Game.Run(Game.Restart + "; show GUIVariables.helpertext; show GuiOpen.CarnameLabel; show GuiOpen.money", save: save);
         Assert.Contains("GUIVariables.helpertext = Buy yout first car", output);
         Assert.Contains("GuiOpen.CarnameLabel = No Car", output);

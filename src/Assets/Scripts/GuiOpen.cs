@@ -1546,9 +1546,8 @@ public class GuiOpen : MonoBehaviour {
                 Debug.Log(ach.state);
                 Debug.Log(ach.currentSteps);
                 Debug.Log(ach.totalSteps);
-
-                GooglePlayManager.instance.showAchievementsUI();
             }
+            GooglePlayManager.instance.showAchievementsUI();
 
             Debug.Log("Total Achievements:" + GooglePlayManager.instance.achievements.Count.ToString());
         }
@@ -1560,7 +1559,7 @@ public class GuiOpen : MonoBehaviour {
     }
     public void getfreemoney()
     {
-        if (Advertisement.isReady("defaultVideoAndPictureZone"))
+        if (Advertisement.isReady("rewardedVideoZone"))
         {
             Advertisement.Show("rewardedVideoZone");
         }

@@ -31,6 +31,9 @@ public class Startscreen : MonoBehaviour {
 			Global.online = false;
 		}
 	}
+	void OnDestroy () {
+		GooglePlayConnection.ActionConnectionResultReceived -= ActionConnectionResultReceived;
+	}
 	IEnumerator finish (){
 		warning.SetActive(false);
 		startscreen1.SetActive(true);
