@@ -94,7 +94,7 @@ public class CarshopList : MonoBehaviour
     private IEnumerator addone()
     {
         yield return new WaitForSeconds(0.2f);
-        if ((this.carslot < this.less200 + this.less300 + this.less400 + this.less500 + this.less600)& !this.buyscreen.active)
+        if (!this.locked & (this.carslot < this.less200 + this.less300 + this.less400 + this.less500 + this.less600)& !this.buyscreen.active)
         {
             this.carslot++;
             this.locked = true;
@@ -107,7 +107,7 @@ public class CarshopList : MonoBehaviour
     private IEnumerator cutone()
     {
         yield return new WaitForSeconds(0.2f);
-        if ((this.carslot > 1) & !this.buyscreen.active)
+        if (!this.locked & (this.carslot > 1) & !this.buyscreen.active)
         {
             this.carslot--;
             this.locked = true;
@@ -585,7 +585,7 @@ public class CarshopList : MonoBehaviour
                 carprice2.text = "CR:" + price;
                 discription.text = "Specs:\nV6 2.7l Turbocharged  1535kg AWD\n250hp@5800rpm  352nm@2100rpm";
                 spawner.spawnshopcar();
-                garagestring = "250hp 373nm 1535kg AWD";
+                garagestring = "250hp 352nm 1535kg AWD";
         }
         if(carslot == (less200+5))
         {
@@ -814,7 +814,7 @@ public class CarshopList : MonoBehaviour
                 carprice.text = "CR:" + price;
                 levelz.text = string.Empty + level + "lvl";
                 carprice2.text = "CR:" + price;
-                discription.text = "Specs:\nV6 2.8l Natural 1446kg AWD\n201hp@6200rpm  199nm@3200rpm";
+                discription.text = "Specs:\nV6 2.8l Natural 1457kg AWD\n201hp@6200rpm  199nm@3200rpm";
                 spawner.spawnshopcar();
                 garagestring = "201hp 199nm 1457kg AWD";
         }
@@ -1559,7 +1559,7 @@ public class CarshopList : MonoBehaviour
             carprice2.text = "CR:" + price;
             discription.text = "Specs:\nV8 5.0l Natural  1714kg RWD\n415hp@6600rpm  506nm@5200rpm";
             spawner.spawnshopcar();
-            garagestring = "478hp 591nm 1714kg RWD";
+            garagestring = "415hp 506nm 1714kg RWD";
         }
     }
 
@@ -1605,7 +1605,7 @@ public class CarshopList : MonoBehaviour
                 carprice2.text = "CR:" + price;
                 discription.text = "Specs:\nV8 7.0l Natural  1429kg RWD\n504hp@5300rpm  641nm@4800rpm";
                 spawner.spawnshopcar();
-                garagestring = "504hp 684nm 1429kg RWD";
+                garagestring = "504hp 641nm 1429kg RWD";
         }
         if (carslot == less200 + less300 + less400 + less500 + 3)
         {

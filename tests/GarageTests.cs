@@ -71,10 +71,13 @@ public class GarageTests
         Assert.Contains("GuiOpen.money = 2500", output);
         Assert.Contains("GuiOpen.CarnameLabel = Sakura Sunshine '92", output);
         Assert.Contains("Global.Chosedslot = 1", output);
-        output = Game.Run(Game.Restart + "; show GuiOpen.money; show GuiOpen.CarnameLabel; click GuiOpen.Garage; wait 0.1; show Garagerlogic.aboutslots", save: save);
+        output = Game.Run(Game.Restart + "; show GuiOpen.money; show GuiOpen.CarnameLabel; click GuiOpen.Garage; wait 0.1; show Garagerlogic.aboutslots; "
+            + "click Garagerlogic.prevslot; wait 0.5; click Garagerlogic.showsellinfo; show Garagerlogic.sellprice", save: save);
         Assert.Contains("GuiOpen.money = 2500", output);
         Assert.Contains("GuiOpen.CarnameLabel = Sakura Sunshine '92", output);
         Assert.Contains("Garagerlogic.aboutslots = free slots: 9/10", output);
+        // Stepping back from the first slot stays on it.
+        Assert.Contains("Garagerlogic.sellprice = Sell price:13950.cr", output);
     }
 
     [Fact]
@@ -125,10 +128,24 @@ public class GarageTests
     public void CarShopListEndsAtItsSixtyThirdCar()
     {
         var clicks = string.Concat(Enumerable.Repeat("click CarshopList.plusone; wait 0.5; ", 64));
-        var output = Game.Run("wait 1; click GuiOpen.Carlot; wait 1; " + clicks + "show CarshopList.carslot; show CarshopList.carname; show CarshopList.next", "Menu");
+        var output = Game.Run("wait 1; click GuiOpen.Carlot; wait 1; click CarshopList.plusone; click CarshopList.plusone; wait 1; show CarshopList.carslot; "
+            + clicks + "show CarshopList.carslot; show CarshopList.carname; show CarshopList.next", "Menu");
+        // Two quick taps move one car.
+        Assert.Contains("CarshopList.carslot = 2", output);
         Assert.Contains("CarshopList.carslot = 63", output);
         Assert.Contains("CarshopList.carname = Dei toro Cordoba '05", output);
         Assert.Contains("CarshopList.next = inactive", output);
+    }
+
+    [Fact]
+    public void CarShopSavesTheSpecsItShows()
+    {
+        var save = Game.NewSave();
+        var clicks = string.Concat(Enumerable.Repeat("click CarshopList.plusone; wait 0.5; ", 13));
+        var output = Game.Run("wait 7; set Global.money 50000; click Startscreen.startgame; wait 1; click GuiOpen.Carlot; wait 1; " + clicks
+            + "show CarshopList.discription; click CarshopList.buycarwindow; click CarshopList.buycar; wait 1", save: save);
+        Assert.Contains("250hp@5800rpm  352nm@2100rpm", output);
+        Assert.Contains("\"1garagesting\":\"s:250hp 352nm 1535kg AWD\"", File.ReadAllText(save));
     }
 
     [Fact]

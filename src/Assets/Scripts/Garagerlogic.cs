@@ -90,7 +90,7 @@ getnum = 1 + getnum;
 showed = true;
 }
 public void prevslot(){
-if(getnum > 0){
+if(getnum > 1){
 getnum = getnum-1;
 }
 if(getnum==10){
