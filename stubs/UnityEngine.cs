@@ -128,6 +128,8 @@ namespace UnityEngine
             return new Coroutine();
         }
 
+        public void StopAllCoroutines() => routines.RemoveAll(r => r.body != null);
+
         public void Invoke(string method, float delay) => InvokeRepeating(method, delay, -1);
 
         public void InvokeRepeating(string method, float delay, float rate)

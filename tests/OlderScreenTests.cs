@@ -12,13 +12,16 @@ public class OlderScreenTests
         var save = Game.NewSave();
         var output = Game.Run("wait 1; click Nguitoggler.activategarage; show Nguitoggler.Garage; show Nguitoggler.Home; " + ShopGolf
             + "; show CarshopLabels.name; show CarshopLabels.popupinfoscreen; click CarshopLabels.checkoutopp; show Global.money; "
-            + "show CarshopLabels.popgetin; click CarshopLabels.setaschosed; click Carshop.exit; wait 0.5; click Nguitoggler.activatepartshop; "
+            + "show CarshopLabels.popgetin; click CarshopLabels.setaschosed; click Carshop.exit; wait 0.1; click Carshop.getshopcar; wait 0.5; "
+            + "show Spawnstuff.Shopcar; click Carshop.exit; wait 0.5; click Nguitoggler.activatepartshop; "
             + "show Nguitoggler.Partshop; show Nguitoggler.Garage; wait 0.1; show GuiOpen.CarnameLabel; show Playercar.rims", "Cleangarage", save);
         Assert.Contains("Nguitoggler.Garage = active\nNguitoggler.Home = inactive", output);
         Assert.Contains("CarshopLabels.name = Kaiser Golfstrom '92", output);
         Assert.Contains("CarshopLabels.popupinfoscreen = i'm ready for money!", output);
         Assert.Contains("Global.money = 109000", output);
         Assert.Contains("CarshopLabels.popgetin = active", output);
+        // A shop car asked for right after leaving the shop stays.
+        Assert.Contains("Spawnstuff.Shopcar = active", output);
         Assert.Contains("Nguitoggler.Partshop = active\nNguitoggler.Garage = inactive", output);
         Assert.Contains("GuiOpen.CarnameLabel = Kaiser Golfstrom '92", output);
         Assert.Contains("Playercar.rims = RGBA(0.000, 0.000, 0.000, 0.000) Rimstexture/rim20", output);
@@ -28,8 +31,10 @@ public class OlderScreenTests
     [Fact]
     public void OlderGarageSellsForGoldWhenMoneyIsShort()
     {
-        var output = Game.Run("wait 1; set Global.money 100; " + ShopGolf + "; show CarshopLabels.popuppricetag; click CarshopLabels.checkoutopp; "
+        var output = Game.Run("wait 1; set Global.money 100; " + ShopGolf + "; show CarshopLabels.popupinfoscreen; show CarshopLabels.popuppricetag; click CarshopLabels.checkoutopp; "
             + "show Global.gold; show Global.money; show CarshopLabels.popgetin", "Cleangarage");
+        // The driver has the car's level; only the money is short.
+        Assert.Contains("CarshopLabels.popupinfoscreen = Not have money?i'm ready for gold!", output);
         Assert.Contains("CarshopLabels.popuppricetag = 90", output);
         Assert.Contains("Global.gold = 999910", output);
         Assert.Contains("Global.money = 100", output);

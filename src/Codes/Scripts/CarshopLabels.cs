@@ -262,7 +262,7 @@ public class CarshopLabels:MonoBehaviour
 	{
 		if(Global.gold>=Global.tempprice/100)
 		{
-			if(Global.driverlevel<=Global.templevelcar)
+			if(Global.driverlevel<Global.templevelcar)
 			{
 				this.popupinfoscreen.text= "Nothave level?i'm ready for gold!";
 				this.popuppricetag.text= ""+Global.tempprice/100;

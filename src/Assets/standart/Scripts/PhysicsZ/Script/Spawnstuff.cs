@@ -35,6 +35,7 @@ public class Spawnstuff : MonoBehaviour
     }
     public void spawnshopcar()
     {
+        StopAllCoroutines();
         Destroy(Playercar);
         destroyshop();
         Cartemp.shopwing = true;
