@@ -617,7 +617,7 @@ public class DBEngine : MonoBehaviour {
         }
         if (enginevalue == 29) {
             enginename = "VW VR6";
-            enginetype = "l4";
+            enginetype = "V6";
             engineID = 29;
             redline = 6500;
             powerrpm = 6200;

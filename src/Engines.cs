@@ -1388,8 +1388,8 @@ public class Engines : MonoBehaviour
         {
             Global.enginename = "HondaB18A";
             Global.enginefakename = "SakuraP18A";
-            Global.stockpower = 197;
-            Global.stocktorque = 208;
+            Global.stockpower = 217;
+            Global.stocktorque = 183;
             Global.normalizer = 0.0f;
             Global.power = "217hp";
             Global.torque = "183nm";
@@ -1416,7 +1416,7 @@ public class Engines : MonoBehaviour
             Global.enginename = "HondaC30A V6";
             Global.enginefakename = "SakuraV30A";
             Global.stockpower = 275;
-            Global.stocktorque = 208;
+            Global.stocktorque = 296;
             Global.normalizer = 0.0f;
             Global.power = "275hp";
             Global.torque = "296nm";
@@ -1631,7 +1631,7 @@ public class Engines : MonoBehaviour
         {
             Global.enginename = "Mercedes c32eng";
             Global.enginefakename = "Lady 3.2SC '04";
-            Global.stockpower = 448;
+            Global.stockpower = 348;
             Global.stocktorque = 453;
             Global.normalizer = 0.0f;
             Global.power = "348hp";
@@ -1659,7 +1659,7 @@ public class Engines : MonoBehaviour
             Global.enginename = "Mercedes slk55";
             Global.enginefakename = "Lady 5.5V8 '10";
             Global.stockpower = 354;
-            Global.stocktorque = 295;
+            Global.stocktorque = 453;
             Global.normalizer = 0.0f;
             Global.power = "354hp";
             Global.torque = "453nm";

@@ -14,7 +14,7 @@ public class GarageTests
         Assert.Contains("GuiOpen.tuningpage = inactive", output);
         Assert.Contains("GuiOpen.map_page = active", output);
         Assert.Contains("Lang.menubut = career", output);
-        Assert.Contains("GuiOpen.carclass = 284pts", output);
+        Assert.Contains("GuiOpen.carclass = 322pts", output);
         Assert.Contains("GuiOpen.qualityz = Medium", output);
         Assert.Contains("GuiOpen.qualityz = Medium", Game.Run(Game.Restart + "; show GuiOpen.qualityz", save: save));
     }
@@ -53,14 +53,17 @@ public class GarageTests
     public void CarFiguresComeFromBodyEngineAndParts()
     {
         var output = Game.Run(Game.BuyFirstCar + "; show Global.cleanpower; show Global.cleantorque; show Global.chasisweight; "
-            + "show Global.carclass; show GuiOpen.carclass; show Playercar.Bodycolor; click GUIsetcalctext.showspec; show GUIsetcalctext.carspec");
+            + "show Global.carclass; show GuiOpen.carclass; show Playercar.Bodycolor; click GUIsetcalctext.showspec; show GUIsetcalctext.carspec; "
+            + "set Global.engineid 53; click GUICalc.getengine; show Global.cleantorque");
         Assert.Contains("Global.cleanpower = 158", output);
         Assert.Contains("Global.cleantorque = 152", output);
         Assert.Contains("Global.chasisweight = 980", output);
-        Assert.Contains("Global.carclass = 284", output);
-        Assert.Contains("GuiOpen.carclass = 284pts", output);
+        Assert.Contains("Global.carclass = 322", output);
+        Assert.Contains("GuiOpen.carclass = 322pts", output);
         Assert.Contains("Playercar.Bodycolor", output);
         Assert.Contains("Power:158hp@7600RPM\\nTorque:152nm@7100RPM\\nWeight/Drivetrain:980kg/FWD", output);
+        // Engine 53 pulls the torque its label and the shop show.
+        Assert.Contains("Global.cleantorque = 296", output);
     }
 
     [Fact]
@@ -179,7 +182,7 @@ public class GarageTests
         var output = Game.Run(Game.Restart + "; show GuiOpen.CarnameLabel; show Global.Chosedslot; click EVENTS.setevent4; click EVENTS.seteventpart1; "
             + Game.Round + "; " + Game.Round + "; " + Game.Round + "; wait 1; click finscreentrue.gohome; wait 1; show GuiOpen.CarnameLabel", save: save);
         Assert.Contains("GuiOpen.CarnameLabel = Ahura 33 '05\nGlobal.Chosedslot = 2", output);
-        Assert.EndsWith("scene: Menu\nlog: 226\nGuiOpen.CarnameLabel = Ahura 33 '05\n", output);
+        Assert.EndsWith("scene: Menu\nlog: 250\nGuiOpen.CarnameLabel = Ahura 33 '05\n", output);
     }
 
     [Fact]

@@ -76,12 +76,16 @@ public class OlderScreenTests
     {
         var output = Game.Run("wait 0.1; set DBCar.prefabvalue 4; click DBCar.Recalculateplayerfab; show DBCar.Playerfab; show Global.ridecarweight; "
             + "set DBCar.shopfabvalue 38; click DBCar.Recalculateshopfab; show DBCar.Shopfab; "
-            + "set DBEngine.enginevalue 54; click DBEngine.RecalculateEngine; show DBEngine.enginename; show DBEngine.redline; show DBEngine.displ", "Menu");
+            + "set DBEngine.enginevalue 54; click DBEngine.RecalculateEngine; show DBEngine.enginename; show DBEngine.redline; show DBEngine.displ; "
+            + "set DBEngine.enginevalue 29; click DBEngine.RecalculateEngine; show DBEngine.enginetype; "
+            + "set Global.bodyid 46; click GUICalc.getcar; show Global.bodyfakename", "Menu");
         Assert.Contains("DBCar.Playerfab = Mustang_05", output);
         Assert.Contains("Global.ridecarweight = 1368", output);
         Assert.Contains("DBCar.Shopfab = GolfGTI_92", output);
         Assert.Contains("DBEngine.enginename = Chrysler B 383", output);
         Assert.Contains("DBEngine.redline = 6000", output);
         Assert.Contains("DBEngine.displ = 6.3", output);
+        Assert.Contains("DBEngine.enginetype = V6", output);
+        Assert.Contains("Global.bodyfakename = Greatsun Godzilla '02", output);
     }
 }

@@ -333,7 +333,7 @@ public class GUICalc : MonoBehaviour
 
     public void classcalc()
     {
-        Global.carclass = (Global.cleanpower * 2000) / (Global.chasisweight + Global.engineweight);
+        Global.carclass = (Global.cleanpower * 2000) / Global.chasisweight;
         Debug.Log(Global.carclass);
         this.gop.updateclasse();
         this.spawn.spawnplayercar();
