@@ -141,7 +141,7 @@ public void addbar()
 	if(Global.bar < 4 && turcan)
 	{
 		timebar = Global.bar;
-	Global.bar = timebar+0.1f;
+	Global.bar = Mathf.Round((timebar+0.1f)*10f)/10f;
 		pressure.text = "" + Mathf.RoundToInt(Global.bar * 14.503774f);
 	}
 }
@@ -151,7 +151,7 @@ public void minusbar()
 	if(Global.bar > 0 && turcan)
 	{
 		timebar = Global.bar;
-	Global.bar = timebar-0.1f;
+	Global.bar = Mathf.Round((timebar-0.1f)*10f)/10f;
 		pressure.text = "" + Mathf.RoundToInt(Global.bar * 14.503774f);
 	}
 }

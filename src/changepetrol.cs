@@ -63,11 +63,11 @@ public class changepetrol : MonoBehaviour {
       tempgas=0.85f;
       Send();
     }
-    if (HO==true){
+    if (enabled && trigger == Trigger.OnClick && HO==true){
       tempgas=0.75f;
       Send();
     }
-    if (NM==true){
+    if (enabled && trigger == Trigger.OnClick && NM==true){
       tempgas=0.65f;
       Send();
     }

@@ -190,13 +190,15 @@ public class GarageTests
     {
         var save = Game.NewSave();
         var output = Game.Run(Game.BuyFirstCar + "; click GUITuning.seto1; show GUITuning.price; click GUITuning.getbuy; show Global.money; "
-            + "show Global.exhaust; show Global.cleanpower; show GUITuning.parttag; show Achive.achive3; click GuiOpen.achive", save: save);
+            + "show Global.exhaust; show Global.cleanpower; show GUITuning.parttag; show Achive.achive3; click GuiOpen.achive; "
+            + "set Global.Langv 2; click GUITuning.seto3; show GUITuning.partdiscr", save: save);
         Assert.Contains("GUITuning.price = 750", output);
         Assert.Contains("Global.money = 1750", output);
         Assert.Contains("Global.cleanpower = 165", output);
         Assert.Contains("GUITuning.parttag = Sport Exhaust kit", output);
         Assert.Contains("Achive.achive3 = 1", output);
         Assert.Contains("log: Total Achievements:1", output);
+        Assert.Contains("GUITuning.partdiscr = В пакет апгрейда топливной системы", output);
         output = Game.Run(Game.Restart + "; show Global.exhaust; show Achive.achive3", save: save);
         Assert.Contains("Global.exhaust = 1", output);
         Assert.Contains("Achive.achive3 = 1", output);
@@ -217,10 +219,13 @@ public class GarageTests
     public void PartAtItsTopStageIsNotSoldAgain()
     {
         var output = Game.Run(Game.BuyFirstCar + "; set Global.exhaust 4; click GUITuning.seto1; click GUITuning.getbuy; show GUITuning.parttag; "
-            + "show Global.money; show Global.exhaust");
+            + "show Global.money; show Global.exhaust; click GUITuning.seto2; click GUITuning.popupvis; click GUITuning.popuphide; "
+            + "click GUITuning.seto1; click GUITuning.popupvis; show GUITuning.money; show GUITuning.popmoney");
         Assert.Contains("GUITuning.parttag = Installed", output);
         Assert.Contains("Global.money = 2500", output);
         Assert.Contains("Global.exhaust = 4", output);
+        // An installed part shows no price and the popup offers no purchase.
+        Assert.Contains("GUITuning.money = inactive\nGUITuning.popmoney = inactive", output);
     }
 
     [Fact]
@@ -258,22 +263,27 @@ public class GarageTests
         var output = Game.Run(Game.BuyFirstCar + "; set Enginetuningz.Redline 0.75; set Enginetuningz.AF 0.6; click Enginetuningz.calculate; "
             + "show Global.rpmtuning; click Enginetuningz.basis; show Enginetuningz.Redline; show Enginetuningz.AF; show Enginetuningz.data; "
             + "set GUITuning.page 5; click GUITuning.pager; click GUITuning.getbuy; click Enginetuningz.basis; click Enginetuningz.addbar; "
-            + "show Enginetuningz.pressure");
+            + "show Enginetuningz.pressure; " + string.Concat(Enumerable.Repeat("click Enginetuningz.minusbar; ", 8)) + "show Enginetuningz.pressure");
         Assert.Contains("Global.rpmtuning = 1000", output);
         Assert.Contains("Enginetuningz.Redline = 0.75", output);
         Assert.Contains("Enginetuningz.AF = 0.6", output);
         Assert.Contains("Enginetuningz.data = Power: 158hp@RPM7600\\nTorque: 152nm@RPM7100", output);
         Assert.Contains("Enginetuningz.pressure = 10", output);
+        // Stepping the boost down stops at zero.
+        Assert.EndsWith("Enginetuningz.pressure = 0\n", output);
     }
 
     [Fact]
     public void FuelMixtureAndGradeAreSetInTheOlderGarage()
     {
         var output = Game.Run("wait 1; set fuelair.slider 0.8; wait 0.1; click fuelair.OnClick; show Global.ridecarfueltuning; show Nguitoggler.Home; "
-            + "set changepetrol.HO true; click changepetrol.OnClick; show Global.ridecargazoline", "Cleangarage");
+            + "set changepetrol.HO true; click changepetrol.OnClick; show Global.ridecargazoline; "
+            + "set changepetrol.enabled false; set changepetrol.NM true; click changepetrol.OnClick; show Global.ridecargazoline", "Cleangarage");
         Assert.Contains("Global.ridecarfueltuning = 0.9", output);
         Assert.Contains("Nguitoggler.Home = active", output);
         Assert.Contains("Global.ridecargazoline = 0.75", output);
+        // A disabled button changes no grade.
+        Assert.DoesNotContain("Global.ridecargazoline = 0.65", output);
     }
 
     [Fact]

@@ -74,6 +74,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 		popup.SetActive (true);
 		if (can) {
 			popmoney.SetActive(true);
+		} else {
+			popmoney.SetActive(false);
 		}
 	}
 
@@ -281,6 +283,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 
@@ -336,6 +340,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 
@@ -346,7 +352,7 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 		}
 		if(Global.Langv==2){
 			header.text = "Топливная система";
-			partdiscr.text="В пакет апгрейда выхлопной системы входят:  выпускная труба, выпускной коллектор и глушитель.";
+			partdiscr.text="В пакет апгрейда топливной системы входят: замена топливного насоса,гоночный топливный бак,замена топливной магистрали,форсунки,модификация ПО ЭБУ,кастом настройка ЭБУ.";
 		}
 		bigicon.mainTexture = img3;
 		if (Global.fuelsys == 0) {
@@ -391,6 +397,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 
@@ -446,6 +454,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 
@@ -510,6 +520,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 
@@ -565,6 +577,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 
@@ -620,6 +634,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 
@@ -666,6 +682,8 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 				poprice.text = "" + bill;
 				price.text = "" + bill;
 				parttag.text = "Installed";
+				can = false;
+				money.SetActive(false);
 			}
 	}
 }
