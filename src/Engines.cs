@@ -1551,7 +1551,7 @@ public class Engines : MonoBehaviour
             Global.enginename = "Audiq7 V12";
             Global.enginefakename = "Kaiser GT1000 '09";
             Global.stockpower = 493;
-            Global.stocktorque = 1006;
+            Global.stocktorque = 1000;
             Global.normalizer = 0.0f;
             Global.power = "493hp";
             Global.torque = "1000nm";
