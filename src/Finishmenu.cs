@@ -92,7 +92,7 @@ public class Finishmenu : MonoBehaviour
             this.winz = "Clean Win \n";
             this.wintypemult = 1.5f;
         }
-        if (-Global.playerbetween > 1f)
+        if (-Global.playerbetween >= 1f)
         {
             this.winz = "Perfect Win \n";
             this.wintypemult = 2f;

@@ -12,6 +12,21 @@ public class EventTests
         Assert.Contains("scene: highway", output);
         Assert.Contains("Global.rivname = Scott Norman", output);
         Assert.Contains("Global.Gametype = 1", output);
+        // The front-wheel-drive event's first race takes front-wheel drive only; the rear-wheel-drive event says what it takes.
+        output = Game.Run("wait 1; set Global.drivetype 3; click EVENTS.setevent2; click EVENTS.seteventpart1; show EVENTS.restriction1; "
+            + "click EVENTS.closerror; " + Game.FirstEvent + "; show EVENTS.error", "Menu");
+        Assert.Contains("Drivetype: RWD only", output);
+        Assert.EndsWith("EVENTS.error = active\n", output);
+    }
+
+    [Fact]
+    public void EventsNameTheirRivalsAndTheirFinish()
+    {
+        string Pick(string events) => Game.Run("wait 1; set Global.drivetype 3; " + events
+            + "; show Global.rivcar1; show Global.rivpower2; show Global.rivpower3; show Global.eventnameforfinish", "Menu");
+        Assert.Contains("Global.rivcar1 = Greatsun Godzilla '93", Pick("click EVENTS.setevent3; click EVENTS.seteventpart4"));
+        Assert.Contains("Global.rivpower2 = 1457KG | 217HP\nGlobal.rivpower3 = 1417KG | 235HP", Pick("click EVENTS.setevent4; click EVENTS.seteventpart1"));
+        Assert.Contains("Global.eventnameforfinish = AllStars", Pick("click EVENTS.setevent4; click EVENTS.seteventpart4"));
     }
 
     [Fact]
@@ -36,11 +51,15 @@ public class EventTests
     [Fact]
     public void GearUpBeforeGoIsAFalseStart()
     {
-        var output = Game.Run(Game.BuyFirstCar + "; " + Game.FirstEvent + "; wait 5; click Racelogic.gearup; wait 0.1; show Racelogic.Startlabel; "
-            + "show Global.statusreact1; wait 4");
+        var output = Game.Run(Game.BuyFirstCar + "; set Global.cleanredline 8400; " + Game.FirstEvent + "; wait 5; show Racelogic.numb8; "
+            + "click Racelogic.gearup; wait 0.1; show Racelogic.Startlabel; show Global.statusreact1; click Racelogic.gearup; show Drivetrain.gear; wait 4");
         Assert.Contains("Racelogic.Startlabel = Falstart!", output);
         Assert.Contains("Global.statusreact1 = early", output);
+        // After the false start the start is used: gear-up shifts and starts no second false start.
+        Assert.Contains("Drivetrain.gear = 3", output);
         Assert.Contains("scene: Postrace\nscene: afterrace", output);
+        // Above 8000 rpm the tachometer counts in 1.5k steps.
+        Assert.Contains("Racelogic.numb8 = 10.5", output);
     }
 
     [Fact]

@@ -24,7 +24,7 @@ public static class Game
     // From a new save: the start menu, the Menu scene and the first car of the shop (15500 of 18000).
     public const string BuyFirstCar = "wait 7; click Startscreen.startgame; wait 1; click GuiOpen.Carlot; wait 1; "
         + "click CarshopList.buycarwindow; click CarshopList.buycar; wait 1";
-    // From Menu: the first event (any drivetrain), then a race shifted by the clock and left for Postrace.
+    // From Menu: the first event (front-wheel drive), then a race shifted by the clock and left for Postrace.
     public const string FirstEvent = "click EVENTS.setevent1; click EVENTS.seteventpart1";
     public const string Race = "wait 12; click Racelogic.gearup; wait 3.8; click Racelogic.gearup; wait 4.5; click Racelogic.gearup; "
         + "wait 5; click Racelogic.gearup; wait 11";

@@ -69,6 +69,10 @@ public class OlderScreenTests
         Assert.Contains("Racelogic.playerdo1 = Lose", output);
         Assert.Contains("Finishmenu.winz =  \\n", output);
         Assert.Contains("Finishmenu.p2win = active", output);
+        // A round won by exactly one second is a perfect win.
+        output = Game.Run(Game.BuyFirstCar + "; click GUIRun.Startrace; " + Game.Race + "; set Global.playerbetween -1; click Racelogic.goout; wait 0.1; "
+            + "show Finishmenu.winz");
+        Assert.Contains("Finishmenu.winz = Perfect Win \\n", output);
     }
 
     [Fact]

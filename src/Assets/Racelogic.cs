@@ -280,7 +280,7 @@ public class Racelogic : MonoBehaviour {
 			numb5.text = "6";
 			numb6.text = "7.5";
 			numb7.text = "9";
-			numb8.text = "10";
+			numb8.text = "10.5";
 			numb9.text = "12";
             
 			red.fillAmount = (1f - (8.333333E-05f * (Global.powerrpm + Global.rpmtuning - 1500)));
@@ -626,8 +626,8 @@ public class Racelogic : MonoBehaviour {
 		}
         
         
-		Player.transform.rotation = Quaternion.Euler(Player.transform.rotation.x, 0 , Player.transform.rotation.z);
-		Rival.transform.rotation = Quaternion.Euler(Rival.transform.rotation.x, 0 , Rival.transform.rotation.z);
+		Player.transform.rotation = Quaternion.Euler(Player.transform.eulerAngles.x, 0 , Player.transform.eulerAngles.z);
+		Rival.transform.rotation = Quaternion.Euler(Rival.transform.eulerAngles.x, 0 , Rival.transform.eulerAngles.z);
         
 		if (!IsInvoking("updatehud")){
 			InvokeRepeating("updatehud", 0.5f, 0.5f);
@@ -833,6 +833,7 @@ public class Racelogic : MonoBehaviour {
 		Global.rivfintime = "NA";
 		playerstartedtime = Time.timeSinceLevelLoad;
 		Playerstarted = true;
+		startbuttonz = true;
         
 		Global.Accel = true;
 		Pedal.SetActive (false);

@@ -122,7 +122,7 @@ public class EVENTS : MonoBehaviour
         {
             header.text = "Hot Street RWD";
             restriction1.text = "Min. Qual. time:14 sec. - Max.Qual time:16 sec. " +
-            "\b" + " Drivetype: FWD only " + "\b" + " Lighttype: Stage I Max. " + "\b" + " Aspiration: All " + "\b" + " Engine parts Level: Stage II max.";
+            "\b" + " Drivetype: RWD only " + "\b" + " Lighttype: Stage I Max. " + "\b" + " Aspiration: All " + "\b" + " Engine parts Level: Stage II max.";
             if (Global.Langv == 1)
             {
                 restrictionerror.text = "Drivetype: RWD only ";
@@ -139,7 +139,7 @@ public class EVENTS : MonoBehaviour
         {
             header.text = "Hot Street AWD";
             restriction1.text = "Min. Qual. time:14 sec. - Max.Qual time:16 sec. " +
-             "\b" + " Drivetype: FWD only " + "\b" + " Lighttype: Stage I Max. " + "\b" + " Aspiration: All " + "\b" + " Engine parts Level: Stage II max.";
+             "\b" + " Drivetype: AWD only " + "\b" + " Lighttype: Stage I Max. " + "\b" + " Aspiration: All " + "\b" + " Engine parts Level: Stage II max.";
             if (Global.Langv == 1)
             {
                 restrictionerror.text = "Drivetype: AWD only ";
@@ -355,7 +355,7 @@ public class EVENTS : MonoBehaviour
     {
         if(Global.eventsumm==2)
         {
-            if (Global.drivetype < 4)
+            if (Global.drivetype == 2)
             {
                 Global.Racerival1 = (GameObject)Resources.Load("Prefabs/Rivalrace/level1/GolfGTI_92_AI");
                 Global.Racerival2 = (GameObject)Resources.Load("Prefabs/Rivalrace/level1/CooperS_03_ai");
@@ -704,7 +704,7 @@ public class EVENTS : MonoBehaviour
                 Global.rivname1 = "James Francis";
                 Global.rivname2 = "Fujiko Okano";
                 Global.rivname3 = "Eric Sanger";
-                Global.rivcar1 = "";
+                Global.rivcar1 = "Greatsun Godzilla '93";
                 Global.rivcar2 = "MG EVO '06";
                 Global.rivcar3 = "Star Impressive '04";
                 Global.rivpower1 = "1500KG | 320HP";
@@ -737,8 +737,8 @@ public class EVENTS : MonoBehaviour
                 Global.rivcar2 = "Kaiser CJ '03";
                 Global.rivcar3 = "Henry Stallion '93";
                 Global.rivpower1 = "1256KG | 173HP";
-                Global.rivpower2 = "1417KG | 235HP";
-                Global.rivpower3 = "1457KG | 217HP";
+                Global.rivpower2 = "1457KG | 217HP";
+                Global.rivpower3 = "1417KG | 235HP";
                 Global.eventnameforfinish = "AllStars";
                 Global.Gametype = 1;
                 Global.eventtimeforfinish = 22;
@@ -811,7 +811,7 @@ public class EVENTS : MonoBehaviour
             Global.rivpower1 = "1090KG | 300HP";
             Global.rivpower2 = "1483KG | 336HP";
             Global.rivpower3 = "1600KG | 405HP";
-            Global.eventnameforfinish = "StreetLegal";
+            Global.eventnameforfinish = "AllStars";
             Global.Gametype = 1;
             Global.eventtimeforfinish = 22;
             Global.maxqualiftime = 14;
@@ -1113,7 +1113,7 @@ public class EVENTS : MonoBehaviour
             Global.rivpower1 = "1615KG | 460HP";
             Global.rivpower2 = "1535KG | 481HP";
             Global.rivpower3 = "1175KG | 462HP";
-            Global.eventnameforfinish = "StreetLegal";
+            Global.eventnameforfinish = "StreetWarriors";
             Global.Gametype = 2;
             Global.eventtimeforfinish = 22;
             Global.maxqualiftime = 14;
@@ -1136,7 +1136,7 @@ public class EVENTS : MonoBehaviour
             Global.rivpower1 = "1250KG | 442HP";
             Global.rivpower2 = "1669KG | 543HP";
             Global.rivpower3 = "1550KG | 582HP";
-            Global.eventnameforfinish = "StreetLegal";
+            Global.eventnameforfinish = "StreetWarriors";
             Global.Gametype = 2;
             Global.eventtimeforfinish = 22;
             Global.maxqualiftime = 14;
@@ -1159,7 +1159,7 @@ public class EVENTS : MonoBehaviour
             Global.rivpower1 = "1500KG | 687HP";
             Global.rivpower2 = "1430KG | 453HP";
             Global.rivpower3 = "1295KG | 610HP";
-            Global.eventnameforfinish = "StreetLegal";
+            Global.eventnameforfinish = "StreetWarriors";
             Global.Gametype = 2;
             Global.eventtimeforfinish = 22;
             Global.maxqualiftime = 14;
