@@ -72,11 +72,7 @@ public UILabel header,dyscription,price,parttag,level,poptext,poprice,partdiscr;
 
 	public void popupvis(){
 		popup.SetActive (true);
-		if (can) {
-			popmoney.SetActive(true);
-		} else {
-			popmoney.SetActive(false);
-		}
+		popmoney.SetActive(can);
 	}
 
 	public void popuphide(){
